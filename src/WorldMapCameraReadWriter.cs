@@ -1,0 +1,74 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Paris.Engine;
+using Paris.Engine.Sound;
+using Paris.Engine.GameObject;
+using Paris.Game.Actor.Camera;
+using Microsoft.Xna.Framework;
+namespace ParisSerializer
+{
+    /// <summary> Handles serialization for the WorldMapCamera class </summary>
+	public class WorldMapCameraReadWriter : GameCamera2dReadWriter
+	{
+        ///<summary> Returns name of linked class </summary>
+        public override string LinkedClass()
+        {
+            // The reader is matched to its object by this full type name, so renaming or moving
+            // the class breaks lookup of stored data.
+            return "Paris.Game.Actor.Camera.WorldMapCamera";
+        }
+
+        /// <summary> returns the serializer version </summary>
+        public override int VERSION
+        {
+            get
+            {
+                // The stored layout is tied to this number; it must change whenever fields are
+                // added here.
+                return -1134024561;
+            }
+        }
+
+        /// <summary> Class instance will read data from reader. </summary>
+        /// <param name="reader"> Binary reader containing data. </param>
+        /// <param name="obj">
+        /// Instance of object type that is going to be read in.
+        /// Can be null. Reader will create object instance if input is null.
+        /// </param>
+        public override void Read(BinaryReader reader, ref object obj)
+        {
+            // A fresh camera is made only when the caller passes none.
+            if (obj == null)
+                obj = new WorldMapCamera();
+
+            // All stored data for this camera comes from the base; nothing of its own is read.
+            base.Read(reader, ref obj);
+            WorldMapCamera wORLD_MAP_CAMERA = (WorldMapCamera)obj;
+		}
+
+        /// <summary> class instance will write data to writer. </summary>
+        /// <param name="writer"> BinaryWriter to write to. </param>
+        /// <param name="obj"> Object instance to be written. </param>
+        /// <param name="writeType">
+        /// Optional parameter to specify whether the type itself should be written as a string.
+        /// </param> 
+        public override void Write(BinaryWriter writer, object obj, bool writeType)
+        {
+            // Writes the base fields only, keeping Write symmetric with Read.
+            base.Write(writer, obj, writeType);
+            WorldMapCamera wORLD_MAP_CAMERA = (WorldMapCamera)obj;
+        }
+
+        ///<summary> gathers the dependency of this read/writer </summary>
+        public override List<string> GetDependencies(object obj)
+        {
+            WorldMapCamera wORLD_MAP_CAMERA = (WorldMapCamera)obj;
+            List<string> dependencies = base.GetDependencies(obj);
+            // Lists this read/writer after the base entries so stored data can be checked against
+            // it.
+            dependencies.Add(typeof(WorldMapCameraReadWriter).AssemblyQualifiedName);
+            return dependencies;
+        }
+	}
+}

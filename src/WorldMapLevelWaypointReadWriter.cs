@@ -1,0 +1,85 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Paris.Engine;
+using Paris.Engine.Sound;
+using Paris.Engine.Sprite;
+using Paris.Engine.GameObject;
+using Paris.Game.Menu;
+using Microsoft.Xna.Framework;
+namespace ParisSerializer
+{
+    /// <summary> Handles serialization for the WorldMapLevelWaypoint class </summary>
+	public class WorldMapLevelWaypointReadWriter : WorldMapWaypointReadWriter
+	{
+        ///<summary> Returns name of linked class </summary>
+        public override string LinkedClass()
+        {
+            // The reader is matched to its object by this full type name, so renaming or moving
+            // the class breaks lookup of stored data.
+            return "Paris.Game.Menu.WorldMapLevelWaypoint";
+        }
+
+        /// <summary> returns the serializer version </summary>
+        public override int VERSION
+        {
+            get
+            {
+                // The stored layout is tied to this number; change it whenever the fields below
+                // change.
+                return 239041575;
+            }
+        }
+
+        /// <summary> Class instance will read data from reader. </summary>
+        /// <param name="reader"> Binary reader containing data. </param>
+        /// <param name="obj">
+        /// Instance of object type that is going to be read in.
+        /// Can be null. Reader will create object instance if input is null.
+        /// </param>
+        public override void Read(BinaryReader reader, ref object obj)
+        {
+            // A fresh waypoint is made only when the caller passes none.
+            if (obj == null)
+                obj = new WorldMapLevelWaypoint();
+
+            base.Read(reader, ref obj);
+            WorldMapLevelWaypoint wORLD_MAP_LEVEL_WAYPOINT = (WorldMapLevelWaypoint)obj;
+		// StageName is stored only under Template or Both scope; this test must match Write's.
+		if( ( ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Template ) || ( ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Both ) )
+        {
+            // A null name was written as empty, so this yields an empty string rather than null.
+            wORLD_MAP_LEVEL_WAYPOINT.StageName = reader.ReadString();
+        }
+        }
+
+        /// <summary> class instance will write data to writer. </summary>
+        /// <param name="writer"> BinaryWriter to write to. </param>
+        /// <param name="obj"> Object instance to be written. </param>
+        /// <param name="writeType">
+        /// Optional parameter to specify whether the type itself should be written as a string.
+        /// </param> 
+        public override void Write(BinaryWriter writer, object obj, bool writeType)
+        {
+            base.Write(writer, obj, writeType);
+            WorldMapLevelWaypoint wORLD_MAP_LEVEL_WAYPOINT = (WorldMapLevelWaypoint)obj;
+		if( ( ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Template ) || ( ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Both ) )
+        {
+            // A null name is written as an empty string, since BinaryWriter cannot write a null
+            // string.
+            writer.Write(wORLD_MAP_LEVEL_WAYPOINT.StageName == null ? "" : wORLD_MAP_LEVEL_WAYPOINT.StageName);
+        }
+        }
+
+        ///<summary> gathers the dependency of this read/writer </summary>
+        public override List<string> GetDependencies(object obj)
+        {
+            WorldMapLevelWaypoint wORLD_MAP_LEVEL_WAYPOINT = (WorldMapLevelWaypoint)obj;
+            List<string> dependencies = base.GetDependencies(obj);
+            // Lists this read/writer after the base entries so stored data can be checked against
+            // it.
+            dependencies.Add(typeof(WorldMapLevelWaypointReadWriter).AssemblyQualifiedName);
+            return dependencies;
+        }
+	}
+}

@@ -1,0 +1,87 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Paris.Engine;
+using Paris.Engine.Sound;
+using Paris.Engine.Sprite;
+using Paris.Engine.GameObject;
+using Paris.Game.Menu;
+using Microsoft.Xna.Framework;
+namespace ParisSerializer
+{
+    /// <summary> Handles serialization for the WorldMapVehicle class </summary>
+	public class WorldMapVehicleReadWriter : AnimatedGameObjectReadWriter
+	{
+        ///<summary> Returns name of linked class </summary>
+        public override string LinkedClass()
+        {
+            // The reader is matched to its object by this full type name, so renaming or moving
+            // the class breaks lookup of stored data.
+            return "Paris.Game.Menu.WorldMapVehicle";
+        }
+
+        /// <summary> returns the serializer version </summary>
+        public override int VERSION
+        {
+            get
+            {
+                // The stored layout is tied to this number; change it whenever the fields below
+                // change.
+                return -1356584771;
+            }
+        }
+
+        /// <summary> Class instance will read data from reader. </summary>
+        /// <param name="reader"> Binary reader containing data. </param>
+        /// <param name="obj">
+        /// Instance of object type that is going to be read in.
+        /// Can be null. Reader will create object instance if input is null.
+        /// </param>
+        public override void Read(BinaryReader reader, ref object obj)
+        {
+            // A fresh vehicle is made only when the caller passes none.
+            if (obj == null)
+                obj = new WorldMapVehicle();
+
+            // The animated base reads its fields first, as Write stores them first.
+            base.Read(reader, ref obj);
+            WorldMapVehicle wORLD_MAP_VEHICLE = (WorldMapVehicle)obj;
+		// AutoDrive and Speed are stored only under Template or Both scope; this test must match
+		// Write's.
+		if( ( ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Template ) || ( ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Both ) )
+        {
+            wORLD_MAP_VEHICLE.AutoDrive = reader.ReadBoolean();
+            wORLD_MAP_VEHICLE.Speed = reader.ReadSingle();
+        }
+        }
+
+        /// <summary> class instance will write data to writer. </summary>
+        /// <param name="writer"> BinaryWriter to write to. </param>
+        /// <param name="obj"> Object instance to be written. </param>
+        /// <param name="writeType">
+        /// Optional parameter to specify whether the type itself should be written as a string.
+        /// </param> 
+        public override void Write(BinaryWriter writer, object obj, bool writeType)
+        {
+            base.Write(writer, obj, writeType);
+            WorldMapVehicle wORLD_MAP_VEHICLE = (WorldMapVehicle)obj;
+		if( ( ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Template ) || ( ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Both ) )
+        {
+            // Order must stay bool then float, as Read expects.
+            writer.Write(wORLD_MAP_VEHICLE.AutoDrive);
+            writer.Write(wORLD_MAP_VEHICLE.Speed);
+        }
+        }
+
+        ///<summary> gathers the dependency of this read/writer </summary>
+        public override List<string> GetDependencies(object obj)
+        {
+            WorldMapVehicle wORLD_MAP_VEHICLE = (WorldMapVehicle)obj;
+            List<string> dependencies = base.GetDependencies(obj);
+            // Lists this read/writer after the base entries so stored data can be checked against
+            // it.
+            dependencies.Add(typeof(WorldMapVehicleReadWriter).AssemblyQualifiedName);
+            return dependencies;
+        }
+	}
+}

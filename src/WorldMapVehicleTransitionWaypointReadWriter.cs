@@ -1,0 +1,76 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Paris.Engine;
+using Paris.Engine.Sound;
+using Paris.Engine.Sprite;
+using Paris.Engine.GameObject;
+using Paris.Game.Menu;
+using Microsoft.Xna.Framework;
+namespace ParisSerializer
+{
+    /// <summary> Handles serialization for the WorldMapVehicleTransitionWaypoint class </summary>
+	public class WorldMapVehicleTransitionWaypointReadWriter : WorldMapWaypointReadWriter
+	{
+        ///<summary> Returns name of linked class </summary>
+        public override string LinkedClass()
+        {
+            // The reader is matched to its object by this full type name, so renaming or moving
+            // the class breaks lookup of stored data.
+            return "Paris.Game.Menu.WorldMapVehicleTransitionWaypoint";
+        }
+
+        /// <summary> returns the serializer version </summary>
+        public override int VERSION
+        {
+            get
+            {
+                // The stored layout is tied to this number; it must change whenever fields are
+                // added here.
+                return 347286364;
+            }
+        }
+
+        /// <summary> Class instance will read data from reader. </summary>
+        /// <param name="reader"> Binary reader containing data. </param>
+        /// <param name="obj">
+        /// Instance of object type that is going to be read in.
+        /// Can be null. Reader will create object instance if input is null.
+        /// </param>
+        public override void Read(BinaryReader reader, ref object obj)
+        {
+            // A fresh waypoint is made only when the caller passes none.
+            if (obj == null)
+                obj = new WorldMapVehicleTransitionWaypoint();
+
+            // Everything stored for this waypoint is read by the waypoint base; nothing of its own
+            // follows.
+            base.Read(reader, ref obj);
+            WorldMapVehicleTransitionWaypoint wORLD_MAP_VEHICLE_TRANSITION_WAYPOINT = (WorldMapVehicleTransitionWaypoint)obj;
+		}
+
+        /// <summary> class instance will write data to writer. </summary>
+        /// <param name="writer"> BinaryWriter to write to. </param>
+        /// <param name="obj"> Object instance to be written. </param>
+        /// <param name="writeType">
+        /// Optional parameter to specify whether the type itself should be written as a string.
+        /// </param> 
+        public override void Write(BinaryWriter writer, object obj, bool writeType)
+        {
+            // Writes the base fields only, matching Read.
+            base.Write(writer, obj, writeType);
+            WorldMapVehicleTransitionWaypoint wORLD_MAP_VEHICLE_TRANSITION_WAYPOINT = (WorldMapVehicleTransitionWaypoint)obj;
+        }
+
+        ///<summary> gathers the dependency of this read/writer </summary>
+        public override List<string> GetDependencies(object obj)
+        {
+            WorldMapVehicleTransitionWaypoint wORLD_MAP_VEHICLE_TRANSITION_WAYPOINT = (WorldMapVehicleTransitionWaypoint)obj;
+            List<string> dependencies = base.GetDependencies(obj);
+            // Lists this read/writer after the base entries so stored data can be checked against
+            // it.
+            dependencies.Add(typeof(WorldMapVehicleTransitionWaypointReadWriter).AssemblyQualifiedName);
+            return dependencies;
+        }
+	}
+}
