@@ -32,8 +32,8 @@ namespace ParisSerializer
             base.Read(reader, ref obj);
 
             Paris.Engine.Actor2d data = (Paris.Engine.Actor2d)obj;
-            if((GameObject.SerializingScope == GameObjectAttributes.PropertyScope.All)
-                || (GameObject.SerializingScope == GameObjectAttributes.PropertyScope.Resource))
+            if((ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.All)
+                || (ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Resource))
             {
                 // Collision box uses the same four-int layout as other rectangles: X, Y, Width,
                 // Height.
@@ -56,8 +56,8 @@ namespace ParisSerializer
             base.Write(writer, obj, writeType);
 
             Paris.Engine.Actor2d data = (Paris.Engine.Actor2d)obj;
-            if((GameObject.SerializingScope == GameObjectAttributes.PropertyScope.All)
-                || (GameObject.SerializingScope == GameObjectAttributes.PropertyScope.Resource))
+            if((ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.All)
+                || (ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Resource))
             {
                 writer.Write(data.CollisionBox.X);
                 writer.Write(data.CollisionBox.Y);

@@ -2,7 +2,6 @@ using Paris.System.Input;
 using System;
 using System.Collections.Generic;
 using System.IO;
-using TMNT;
 
 namespace ParisSerializer
 {

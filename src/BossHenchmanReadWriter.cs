@@ -6,6 +6,7 @@ using Microsoft.Xna.Framework;
 using System;
 using Paris.Engine.Graphics.Animations;
 using Paris.Engine;
+using Range = Paris.Engine.Types.Range;
 using Engine = Paris.Engine;
 
 namespace ParisSerializer

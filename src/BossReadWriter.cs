@@ -13,6 +13,7 @@ using Paris.Game.Actor;
 using System;
 using System.Collections.Generic;
 using System.IO;
+using Range = Paris.Engine.Types.Range;
 
 namespace ParisSerializer
 {

@@ -35,12 +35,12 @@ namespace ParisSerializer
             Paris.Game.Triggers.CameraBlockTrigger data = (Paris.Game.Triggers.CameraBlockTrigger)obj;
             // The block order here has to match Write exactly. A scope that skips a block on one
             // side but not the other corrupts every field that follows.
-            if((GameObject.SerializingScope == GameObjectAttributes.PropertyScope.All)
-                || (GameObject.SerializingScope == GameObjectAttributes.PropertyScope.Property))
+            if((ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.All)
+                || (ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Property))
             {
                 // The handle is stored as the Guid's string form. An empty or malformed string
                 // makes the Guid constructor throw, so Write must always emit a parsable Guid.
-                data.CameoToFreeHandle = new GameObject.GameObjectHandle(new Guid(reader.ReadString()));
+                data.CameoToFreeHandle = new Paris.Engine.GameObject.GameObjectHandle(new Guid(reader.ReadString()));
                 data.DelayStart = reader.ReadSingle();
                 int listEndOfBlockActivationCount = reader.ReadInt32();
                 // Entries are appended, so reading into an existing object with items already in
@@ -77,8 +77,8 @@ namespace ParisSerializer
             }
 
             // ClassZone is the only Resource-scope data this class adds.
-            if((GameObject.SerializingScope == GameObjectAttributes.PropertyScope.All)
-                || (GameObject.SerializingScope == GameObjectAttributes.PropertyScope.Resource))
+            if((ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.All)
+                || (ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Resource))
             {
                 int classzoneX = reader.ReadInt32();
                 int classzoneY = reader.ReadInt32();
@@ -95,8 +95,8 @@ namespace ParisSerializer
             base.Write(writer, obj, writeType);
 
             Paris.Game.Triggers.CameraBlockTrigger data = (Paris.Game.Triggers.CameraBlockTrigger)obj;
-            if((GameObject.SerializingScope == GameObjectAttributes.PropertyScope.All)
-                || (GameObject.SerializingScope == GameObjectAttributes.PropertyScope.Property))
+            if((ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.All)
+                || (ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Property))
             {
                 // Guid.ToString gives the 36-character hyphenated form, which the Guid(string)
                 // constructor in Read accepts.
@@ -127,8 +127,8 @@ namespace ParisSerializer
 
             }
 
-            if((GameObject.SerializingScope == GameObjectAttributes.PropertyScope.All)
-                || (GameObject.SerializingScope == GameObjectAttributes.PropertyScope.Resource))
+            if((ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.All)
+                || (ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Resource))
             {
                 writer.Write(data.ClassZone.X);
                 writer.Write(data.ClassZone.Y);

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
-using TMNT;
 using System.IO;
-using TMNT.Paris.Interfaces;
 using Paris.Engine;
 using Paris.Engine.Menu;
 using Paris.Engine.Audio;
@@ -10,7 +8,7 @@ using Paris.Engine.Graphics.Animations;
 using Paris.Engine.Graphics.Font;
 using Paris.Engine.Graphics.Renderer;
 using Paris.Engine.Menu.Control;
-using Paris.Engine.GameObjectAttributes;
+using static Paris.Engine.GameObjectAttributes;
 
 namespace ParisSerializer
 {

@@ -12,6 +12,7 @@ using Paris.Engine.Graphics.Animations;
 using Paris.Engine.Audio;
 using Paris.Engine.Types;
 using Paris.Game;
+using Range = Paris.Engine.Types.Range;
 
 namespace ParisSerializer
 {
@@ -56,8 +57,8 @@ namespace ParisSerializer
             {
                 // Each handle is stored as a Guid string. A string that is not a Guid makes the
                 // Guid constructor throw, and that ends the whole read.
-                character.DeathTriggerHandle = new GameObject.GameObjectHandle(new Guid(reader.ReadString()));
-                character.PickupToDropHandle = new GameObject.GameObjectHandle(new Guid(reader.ReadString()));
+                character.DeathTriggerHandle = new Paris.Engine.GameObject.GameObjectHandle(new Guid(reader.ReadString()));
+                character.PickupToDropHandle = new Paris.Engine.GameObject.GameObjectHandle(new Guid(reader.ReadString()));
                 // Locals are declared in X, Y, Z order, so the three reads run in the same order
                 // as the component writes in Write.
                 float _x8 = reader.ReadSingle(), _y8 = reader.ReadSingle(), _z8 = reader.ReadSingle();

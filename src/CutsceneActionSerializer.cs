@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Collections.Generic;
-using TinyIni;
 using Microsoft.Xna.Framework;
 using Paris.Engine;
 using Paris.Engine.Graphics.Animations;

@@ -11,7 +11,7 @@ using System.Collections.Generic;
 using Paris.Engine.Game.Data;
 using Microsoft.Xna.Framework;
 using Paris.Engine.Audio;
-using TMNT.Paris.Game;
+using Range = Paris.Engine.Types.Range;
 
 namespace ParisSerializer
 {

@@ -4,6 +4,7 @@ using System.IO;
 using Paris.Engine;
 using Paris.Engine.Types;
 using Paris.Game.Actor;
+using Range = Paris.Engine.Types.Range;
 
 namespace ParisSerializer
 {

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using Paris;
 using Paris.Engine;
-using TMNT.Paris.Data;
 using Paris.Engine.Audio;
 using Paris.Engine.Collision;
 using Paris.Engine.Data;
@@ -14,6 +13,7 @@ using Paris.Game;
 using Paris.Engine.Types;
 using Microsoft.Xna.Framework;
 using System.Collections.Generic;
+using Range = Paris.Engine.Types.Range;
 
 namespace ParisSerializer
 {

@@ -5,6 +5,7 @@ using Paris;
 using Paris.Engine;
 using Paris.Engine.Types;
 using Paris.Game.Actor;
+using Range = Paris.Engine.Types.Range;
 
 namespace ParisSerializer
 {

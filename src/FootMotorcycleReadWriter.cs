@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using Paris;
 using Paris.Engine;
-using TMNT.Paris.Data;
 using Paris.Engine.Data;
 using Paris.Engine.Graphics.Animations;
 using Paris.Game.Actor;
@@ -11,6 +10,7 @@ using Paris.Engine.Types;
 using Microsoft.Xna.Framework;
 using System.Collections.Generic;
 using Paris.Engine.Audio;
+using Range = Paris.Engine.Types.Range;
 
 namespace ParisSerializer
 {

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using Paris;
 using Paris.Engine;
-using TMNT.Paris.Data;
 using Paris.Engine.Audio;
 using Paris.Engine.Collision;
 using Paris.Engine.Data;

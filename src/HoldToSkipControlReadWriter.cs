@@ -1,11 +1,9 @@
 using System.Collections.Generic;
-using TMNT;
 using System.IO;
-using TMNT.Paris.Interfaces;
 using Paris.Engine;
 using Paris.Engine.Menu;
 using Paris.Engine.Menu.Control;
-using Paris.Engine.GameObjectAttributes;
+using static Paris.Engine.GameObjectAttributes;
 
 namespace ParisSerializer
 {

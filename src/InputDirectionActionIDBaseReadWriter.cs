@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
 using Paris.System.Input;
-using TMNT;
 
 namespace ParisSerializer
 {

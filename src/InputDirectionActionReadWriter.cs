@@ -1,7 +1,6 @@
 using Paris.System.Input;
 using System.Collections.Generic;
 using System.IO;
-using TMNT;
 
 namespace ParisSerializer
 {

@@ -8,6 +8,7 @@ using Paris.Engine.Data;
 using Paris.Game;
 using Paris.Game.Actor;
 using Microsoft.Xna.Framework;
+using Range = Paris.Engine.Types.Range;
 namespace ParisSerializer
 {
 

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
 using Paris.Engine.System.Localisation;
-using TMNT;
 
 namespace ParisSerializer
 {

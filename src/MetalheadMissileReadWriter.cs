@@ -2,8 +2,6 @@
 using Paris.Engine;
 using System.Collections.Generic;
 using System.IO;
-using TMNT;
-using TMNT.Io;
 
 namespace ParisSerializer
 {

@@ -17,7 +17,7 @@ using Paris.Game.Data;
 using Paris.Game.Iterators;
 using Paris.Game.Managers;
 using Paris.Engine.Audio;
-using Paris.Engine.GameObjectAttributes;
+using static Paris.Engine.GameObjectAttributes;
 using Microsoft.Xna.Framework;
 
 namespace ParisSerializer

@@ -3,8 +3,6 @@ using Paris.Engine;
 using System;
 using System.Collections.Generic;
 using System.IO;
-using TMNT;
-using TMNT.Io;
 
 namespace ParisSerializer
 {

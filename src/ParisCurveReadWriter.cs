@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using Microsoft.Xna.Framework;
 using Paris.Engine.Types;
-using TMNT;
 
 namespace ParisSerializer
 {

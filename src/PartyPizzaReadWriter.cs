@@ -1,12 +1,12 @@
 using System;
 using System.IO;
 using System.Collections.Generic;
-using TUtils;
 using Paris;
 using Paris.Engine;
 using Paris.Engine.Types;
 using Paris.Game.Actor;
 using Microsoft.Xna.Framework;
+using Range = Paris.Engine.Types.Range;
 
 namespace ParisSerializer
 {

@@ -3,7 +3,6 @@ using Paris.Engine.System;
 using Paris.System.Input;
 using System.Collections.Generic;
 using System.IO;
-using TMNT;
 
 namespace ParisSerializer
 {

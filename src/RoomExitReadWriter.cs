@@ -33,8 +33,8 @@ namespace ParisSerializer
             base.Read(reader, ref obj);
 
             Paris.Game.Triggers.RoomExit data = (Paris.Game.Triggers.RoomExit)obj;
-            if((GameObject.SerializingScope == GameObjectAttributes.PropertyScope.All)
-                || (GameObject.SerializingScope == GameObjectAttributes.PropertyScope.Property))
+            if((ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.All)
+                || (ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Property))
             {
                 data.DecelerateAutoScroll = reader.ReadSingle();
                 data.RoomExitDelay = reader.ReadSingle();
@@ -69,8 +69,8 @@ namespace ParisSerializer
             base.Write(writer, obj, writeType);
 
             Paris.Game.Triggers.RoomExit data = (Paris.Game.Triggers.RoomExit)obj;
-            if((GameObject.SerializingScope == GameObjectAttributes.PropertyScope.All)
-                || (GameObject.SerializingScope == GameObjectAttributes.PropertyScope.Property))
+            if((ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.All)
+                || (ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Property))
             {
                 writer.Write(data.DecelerateAutoScroll);
                 writer.Write(data.RoomExitDelay);

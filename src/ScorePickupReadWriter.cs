@@ -1,6 +1,5 @@
 using System.IO;
 using System.Collections.Generic;
-using TUtils;
 using Paris;
 using Paris.Engine;
 using Paris.Game.Actor;

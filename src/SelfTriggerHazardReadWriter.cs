@@ -11,6 +11,7 @@ using Paris.Game.Actor;
 using Paris.Game.Damage;
 
 using Microsoft.Xna;
+using Range = Paris.Engine.Types.Range;
 
 
 namespace ParisSerializer

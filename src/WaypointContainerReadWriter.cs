@@ -1,12 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using TMNT;
 using System.IO;
-using TMNT.Paris.Interfaces;
 using Paris.Engine;
 using Paris.Engine.Gameplay;
-using Paris.Engine.GameObjectAttributes;
+using static Paris.Engine.GameObjectAttributes;
 
 namespace ParisSerializer
 {

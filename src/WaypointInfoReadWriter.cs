@@ -1,10 +1,8 @@
 using System.Collections.Generic;
-using TMNT;
 using System.IO;
-using TMNT.Paris.Interfaces;
 using Paris.Engine;
 using Paris.Engine.Gameplay;
-using Paris.Engine.GameObjectAttributes;
+using static Paris.Engine.GameObjectAttributes;
 
 namespace ParisSerializer
 {

@@ -9,8 +9,8 @@ using Paris.Engine.System.Localisation;
 using Paris.Game.Actor;
 using Paris.Game.Menu;
 using Microsoft.Xna.Framework;
-using Paris.Game.Actor.SideMissionCollectible;
-using Paris.Game.Actor.CameoPickup;
+using static Paris.Game.Actor.SideMissionCollectible;
+using static Paris.Game.Actor.CameoPickup;
 namespace ParisSerializer
 {
     /// <summary> Handles serialization for the WorldMapSideMissionWaypoint class </summary>

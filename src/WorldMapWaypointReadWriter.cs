@@ -4,7 +4,7 @@ namespace ParisSerializer
     using Paris.Engine;
     using Paris.Engine.Game;
     using System.Collections.Generic;
-    using Paris.Engine.GameObjectAttributes;
+    using static Paris.Engine.GameObjectAttributes;
     using Microsoft.Xna.Framework;
     /// <summary>
     /// Serializes a world-map waypoint on top of the animated-object fields that the base

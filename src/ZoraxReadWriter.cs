@@ -7,6 +7,7 @@ using Paris.Engine.Game.Data;
 using Paris.Engine.Graphics.Animations;
 using Paris.Engine.Types;
 using Paris.Game.Actor;
+using Range = Paris.Engine.Types.Range;
 
 namespace ParisSerializer
 {

@@ -1,0 +1,8 @@
+using Paris.Engine.System;
+
+namespace Paris
+{
+	public class DLCId : CollectionID
+	{
+	}
+}

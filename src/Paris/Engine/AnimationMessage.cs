@@ -1,0 +1,6 @@
+namespace Paris.Engine
+{
+	public class AnimationMessage
+	{
+	}
+}

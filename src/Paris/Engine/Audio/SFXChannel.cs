@@ -1,0 +1,9 @@
+namespace Paris.Engine.Audio
+{
+	public class SFXChannel
+	{
+		public enum PlayRule
+		{
+		}
+	}
+}

@@ -1,0 +1,6 @@
+namespace Paris.Engine.Audio
+{
+	public enum SoundCutOffType
+	{
+	}
+}

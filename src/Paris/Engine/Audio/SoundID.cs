@@ -1,0 +1,9 @@
+using Paris.Engine.System;
+
+namespace Paris.Engine.Audio
+{
+	public class SoundID : CollectionID
+	{
+		public string ID;
+	}
+}

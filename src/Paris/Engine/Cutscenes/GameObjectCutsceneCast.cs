@@ -1,0 +1,7 @@
+namespace Paris.Engine.Cutscenes
+{
+	public class GameObjectCutsceneCast : BasicGameObjectCutsceneCast
+	{
+		public string GameObjectName;
+	}
+}

@@ -1,0 +1,7 @@
+namespace Paris.Engine.Cutscenes
+{
+	public class PlayerCast : BasicGameObjectCutsceneCast
+	{
+		public byte PlayerID;
+	}
+}

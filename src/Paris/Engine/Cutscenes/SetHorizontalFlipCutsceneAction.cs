@@ -1,0 +1,7 @@
+namespace Paris.Engine.Cutscenes
+{
+	public class SetHorizontalFlipCutsceneAction : CutsceneAction
+	{
+		public bool IsFlipped;
+	}
+}

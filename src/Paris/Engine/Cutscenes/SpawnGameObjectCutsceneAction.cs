@@ -1,0 +1,7 @@
+namespace Paris.Engine.Cutscenes
+{
+	public class SpawnGameObjectCutsceneAction : BasicSpawnGameObjectCutsceneAction
+	{
+		public string GameObjectPath;
+	}
+}

@@ -1,0 +1,7 @@
+namespace Paris.Engine.Cutscenes
+{
+	public class UnlockAchievementCutsceneAction : CutsceneAction
+	{
+		public int AchievementID;
+	}
+}

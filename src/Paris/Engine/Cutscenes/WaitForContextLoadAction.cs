@@ -1,0 +1,6 @@
+namespace Paris.Engine.Cutscenes
+{
+	public class WaitForContextLoadAction : CutsceneAction
+	{
+	}
+}

@@ -1,0 +1,82 @@
+using System.Collections.Generic;
+using Microsoft.Xna.Framework;
+
+namespace Paris.Engine.Data
+{
+	public class EngineSettings : GlobalSettings
+	{
+		public string ActionSets;
+		public bool AllowHotswappingInputsOnPC;
+		public bool AssertOnPlayfieldCollisionStepTooSmall;
+		public float AttackFreezeDuration;
+		public float AutoScrollActiveCharacterSpeedFactor;
+		public float AutoScrollAirHazardSpeedFactor;
+		public float AutoScrollDeadCharacterSpeedFactor;
+		public float AutoScrollDespawnBorder;
+		public float AutoScrollEdgeSpawnOffset;
+		public float AutoScrollGroundHazardSpeedFactor;
+		public float AutoScrollHazardWarningTimeThreshold;
+		public float AutoScrollParticleSpeedFactor;
+		public float AutoScrollPickupScrollSpeedFactor;
+		public float BigRumble;
+		public Vector2 ButtonDisplayButtonOffset;
+		public bool ButtonDisplayButtonVerticalCenter;
+		public Vector2 ButtonDisplayIconOffset;
+		public bool ButtonDisplayIgnoreButtonSize;
+		public Vector2 ButtonDisplayTextOffset;
+		public Vector2 CameraDeadzoneHorizontal;
+		public Vector2 CameraDeadzoneVertical;
+		public int CircleDegreeIncrement;
+		public float DamageTakerInvulnerabilityBlinkFrequency;
+		public float DamageTakerInvulnerabilityDuration;
+		public bool Default3DScenes;
+		public string DefaultCameraTemplate;
+		public Color DefaultFontGradientColor;
+		public Color DefaultFontGradientColor2;
+		public bool DefaultFontGradientSmooth;
+		public string DefaultHUD;
+		public float DefaultMusicVolume;
+		public float DefaultSoundVolume;
+		public float DefaultVoiceOverVolume;
+		public long DiscordClientID;
+		public float DLCMissingPopupOverlayFadeDuration;
+		public string EpicClientID;
+		public string EpicClientSecret;
+		public string EpicDevIDDev;
+		public string EpicDevIDRetail;
+		public string EpicProductID;
+		public string EpicSandboxID;
+		public string GAApiKey;
+		public string GAGameKey;
+		public string GameCursor;
+		public string GameFontList;
+		public Vector2 GameResolution;
+		public string GASecretKey;
+		public bool HasOnlineMultiplayer;
+		public bool HasUGC;
+		public float LightRumble;
+		public bool LocalPlayersAuthoritative;
+		public int MaxPlayers;
+		public bool MenuAllowMouse;
+		public float MidRumble;
+		public float NetworkActorPositionCorrectionThreshold;
+		public int SaveSlots;
+		public string SaveSystemFilename;
+		public int SceneSectorReach;
+		public Vector2 SceneSectorSize;
+		public float ShadowOpacity;
+		public string ShadowPriority;
+		public bool ShareSavePerAccount;
+		public string SoundsSettings;
+		public float StartTriggeredFadeDuration;
+		public float StopTriggeredFadeDuration;
+		public bool ToastSetAchievementName;
+		public float ToastShowDuration;
+		public float ToastSlideInDuration;
+		public float ToastSlideOutDuration;
+		public Direction ToastStartDirection;
+		public int UGCLimitToKeepIfNotOwner;
+		public List<string> UGCTagsToKeep = new List<string>();
+		public float VideoVolumeFactor;
+	}
+}

@@ -1,0 +1,6 @@
+namespace Paris.Engine.Data
+{
+	public class GlobalSettings
+	{
+	}
+}

@@ -1,0 +1,9 @@
+using Paris.Engine.System;
+
+namespace Paris.Engine.Data
+{
+	public class RenderPriorityID : CollectionID
+	{
+		public string ID;
+	}
+}

@@ -1,0 +1,6 @@
+namespace Paris.Engine.Game.Data
+{
+	public enum Difficulty
+	{
+	}
+}

@@ -1,0 +1,16 @@
+namespace Paris.Engine.Game.Data
+{
+	public struct DifficultyFloat
+	{
+		public DifficultyFloat(float easy, float normal, float hard)
+		{
+			Easy = easy;
+			Normal = normal;
+			Hard = hard;
+		}
+
+		public float Easy;
+		public float Normal;
+		public float Hard;
+	}
+}

@@ -1,0 +1,16 @@
+namespace Paris.Engine.Game.Data
+{
+	public struct DifficultyInt
+	{
+		public DifficultyInt(int easy, int normal, int hard)
+		{
+			Easy = easy;
+			Normal = normal;
+			Hard = hard;
+		}
+
+		public int Easy;
+		public int Normal;
+		public int Hard;
+	}
+}

@@ -1,0 +1,17 @@
+namespace Paris.Engine.Game.Data
+{
+	public struct MultiplayerFloat
+	{
+		public MultiplayerFloat(float[] values)
+		{
+			Values = values;
+		}
+
+		public float Get(int playerCount)
+		{
+			return Values[playerCount - 1];
+		}
+
+		public float[] Values;
+	}
+}

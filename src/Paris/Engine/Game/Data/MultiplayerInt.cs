@@ -1,0 +1,17 @@
+namespace Paris.Engine.Game.Data
+{
+	public struct MultiplayerInt
+	{
+		public MultiplayerInt(int[] values)
+		{
+			Values = values;
+		}
+
+		public int Get(int playerCount)
+		{
+			return Values[playerCount - 1];
+		}
+
+		public int[] Values;
+	}
+}

@@ -1,0 +1,9 @@
+using Microsoft.Xna.Framework;
+
+namespace Paris.Engine.GameObject
+{
+	public class ColorOverlayGameObject : GameObject2d
+	{
+		public Color InitialAmbientColor;
+	}
+}

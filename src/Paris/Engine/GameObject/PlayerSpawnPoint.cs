@@ -1,0 +1,6 @@
+namespace Paris.Engine.GameObject
+{
+	public class PlayerSpawnPoint : GameObject2d
+	{
+	}
+}

@@ -1,0 +1,7 @@
+namespace Paris.Engine.Gameplay
+{
+	public class AnimatedTrigger : Trigger
+	{
+		public string AnimationSet;
+	}
+}

@@ -1,0 +1,6 @@
+namespace Paris.Engine.Graphics.Animations
+{
+	public class AnimationID : BaseAnimationCollectionID
+	{
+	}
+}

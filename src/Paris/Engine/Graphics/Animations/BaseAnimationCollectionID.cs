@@ -1,0 +1,9 @@
+using Paris.Engine.System;
+
+namespace Paris.Engine.Graphics.Animations
+{
+	public class BaseAnimationCollectionID : CollectionID
+	{
+		public string ID;
+	}
+}

@@ -1,0 +1,7 @@
+namespace Paris.Engine.Graphics.Animations
+{
+	public class PaletteID : BaseAnimationCollectionID
+	{
+		public string ID;
+	}
+}

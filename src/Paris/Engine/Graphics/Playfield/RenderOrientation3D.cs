@@ -1,0 +1,6 @@
+namespace Paris.Engine.Graphics.Playfield
+{
+	public enum RenderOrientation3D
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Paris.Engine.Graphics
+{
+	public class ReloadableTexture : ParisObject
+	{
+	}
+}

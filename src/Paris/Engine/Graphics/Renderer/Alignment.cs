@@ -1,0 +1,6 @@
+namespace Paris.Engine.Graphics.Renderer
+{
+	public enum Alignment
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Paris.Engine.Menu.Control
+{
+	public class HoldToSkipControl : MenuObject
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Paris.Engine.Menu
+{
+	public enum TextCase
+	{
+	}
+}

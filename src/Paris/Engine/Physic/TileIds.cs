@@ -1,0 +1,6 @@
+namespace Paris.Engine.Physic
+{
+	public enum TileIds
+	{
+	}
+}

@@ -1,0 +1,9 @@
+using Paris.Engine.System;
+
+namespace Paris.Engine.Scene
+{
+	public class GroupID : CollectionID
+	{
+		public string ID;
+	}
+}

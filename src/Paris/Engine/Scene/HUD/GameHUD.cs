@@ -1,0 +1,6 @@
+namespace Paris.Engine.Scene.HUD
+{
+	public class GameHUD : ParisObject
+	{
+	}
+}

@@ -1,0 +1,7 @@
+namespace Paris.Engine.System
+{
+	public class CollectionID
+	{
+		public string ID;
+	}
+}

@@ -1,0 +1,7 @@
+namespace Paris.Engine.System.Localisation
+{
+	public class LanguageID : CollectionID
+	{
+		public string ID;
+	}
+}

@@ -1,0 +1,7 @@
+namespace Paris.Engine.System.Networking
+{
+	public class NetworkChannelID : CollectionID
+	{
+		public string ID;
+	}
+}

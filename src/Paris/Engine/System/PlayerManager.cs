@@ -1,0 +1,6 @@
+namespace Paris.Engine.System
+{
+	public class PlayerManager : ParisObject
+	{
+	}
+}

@@ -1,0 +1,7 @@
+namespace Paris.Game.Actor
+{
+	public class BalloonMiniGame : Breakable
+	{
+		public byte BalloonIndex;
+	}
+}

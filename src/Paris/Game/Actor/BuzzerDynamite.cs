@@ -1,0 +1,7 @@
+namespace Paris.Game.Actor
+{
+	public class BuzzerDynamite : Buzzer
+	{
+		public float AttackTriggerRange;
+	}
+}

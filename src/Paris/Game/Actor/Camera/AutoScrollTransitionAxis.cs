@@ -1,0 +1,6 @@
+namespace Paris.Game.Actor.Camera
+{
+	public enum AutoScrollTransitionAxis
+	{
+	}
+}

@@ -1,0 +1,8 @@
+namespace Paris.Game.Actor
+{
+	public class FootAxe : FootBasic
+	{
+		public float AnticDuration;
+		public float InterruptHurtToAttackChance;
+	}
+}

@@ -1,0 +1,7 @@
+namespace Paris.Game.Actor
+{
+	public class FootBlocking : FootBasic
+	{
+		public float RunInBlockAndWaitDuration;
+	}
+}

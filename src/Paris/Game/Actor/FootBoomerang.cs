@@ -1,0 +1,9 @@
+using Paris.Engine.Types;
+
+namespace Paris.Game.Actor
+{
+	public class FootBoomerang : FootBasic
+	{
+		public Range BoomerangRange;
+	}
+}

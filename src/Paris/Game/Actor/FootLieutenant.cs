@@ -1,0 +1,6 @@
+namespace Paris.Game.Actor
+{
+	public class FootLieutenant : FootKatana
+	{
+	}
+}

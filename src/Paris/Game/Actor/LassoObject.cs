@@ -1,0 +1,8 @@
+using Paris.Engine.GameObject;
+
+namespace Paris.Game.Actor
+{
+	public class LassoObject : AnimatedGameObject
+	{
+	}
+}

@@ -1,0 +1,7 @@
+namespace Paris.Game.Actor
+{
+	public class Pizza : BoxPickup
+	{
+		public int HealAmount;
+	}
+}

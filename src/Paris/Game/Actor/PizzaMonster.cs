@@ -1,0 +1,7 @@
+namespace Paris.Game.Actor
+{
+	public class PizzaMonster : JumperGrabber
+	{
+		public float StunnedDuration;
+	}
+}

@@ -1,0 +1,7 @@
+namespace Paris.Game.Actor
+{
+	public class ScorePickup : BoxPickup
+	{
+		public int ScoreReward;
+	}
+}

@@ -1,0 +1,8 @@
+namespace Paris.Game.Actor
+{
+	public class Splinter : Player
+	{
+		public int SuperFlyingKickCloneCount;
+		public float SuperFlyingKickCloneDelay;
+	}
+}

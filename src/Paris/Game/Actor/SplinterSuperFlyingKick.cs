@@ -1,0 +1,7 @@
+namespace Paris.Game.Actor
+{
+	public class SplinterSuperFlyingKick : Projectile
+	{
+		public float MaxDistance;
+	}
+}

@@ -1,0 +1,15 @@
+using Microsoft.Xna.Framework;
+
+namespace Paris.Game.Actor
+{
+	public class Thrower : StaticHazard
+	{
+		public enum TargetSelectionType
+		{
+		}
+
+		public Rectangle TargetZone;
+		public bool AdjustHorizontalSpeedToHitTarget;
+		public TargetSelectionType TargetSelection;
+	}
+}

@@ -1,0 +1,9 @@
+namespace Paris.Game.Actor
+{
+	public class TriceratonEnforcer : Triceraton
+	{
+		public int ShieldHP;
+		public float ShieldShootDistance;
+		public float WaitToTurnDuration;
+	}
+}

@@ -1,0 +1,9 @@
+using Paris.Engine;
+
+namespace Paris.Game.Actor
+{
+	public class VehicleSpawner : GameObject2d
+	{
+		public VehicleType VehicleStartingType;
+	}
+}

@@ -1,0 +1,6 @@
+namespace Paris.Game.Damage
+{
+	public enum DamageFlag
+	{
+	}
+}

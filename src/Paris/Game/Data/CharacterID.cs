@@ -1,0 +1,9 @@
+using Paris.Engine.System;
+
+namespace Paris.Game.Data
+{
+	public class CharacterID : CollectionID
+	{
+		public string ID;
+	}
+}

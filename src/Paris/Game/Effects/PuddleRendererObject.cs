@@ -1,0 +1,9 @@
+using Paris.Engine;
+
+namespace Paris.Game.Effects
+{
+	public class PuddleRendererObject : GameObject2d
+	{
+		public string PuddleMap;
+	}
+}

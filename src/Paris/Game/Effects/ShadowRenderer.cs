@@ -1,0 +1,9 @@
+namespace Paris.Game.Effects
+{
+	public class ShadowRenderer
+	{
+		public enum ShadowTypes
+		{
+		}
+	}
+}

@@ -1,0 +1,8 @@
+using Paris.Engine.Scene.HUD;
+
+namespace Paris.Game.HUD
+{
+	public class HowToPlay : GameHUD
+	{
+	}
+}

@@ -1,0 +1,8 @@
+using Paris.Engine;
+
+namespace Paris.Game.Menu.Control
+{
+	public class CustomGameSummary : MenuObject
+	{
+	}
+}

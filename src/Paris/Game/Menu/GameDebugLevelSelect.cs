@@ -1,0 +1,8 @@
+using Paris.Engine.Menu;
+
+namespace Paris.Game.Menu
+{
+	public class GameDebugLevelSelect : DebugLevelSelect
+	{
+	}
+}

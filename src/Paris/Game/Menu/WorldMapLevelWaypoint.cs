@@ -1,0 +1,7 @@
+namespace Paris.Game.Menu
+{
+	public class WorldMapLevelWaypoint : WorldMapWaypoint
+	{
+		public string StageName;
+	}
+}

@@ -1,0 +1,9 @@
+using Paris.Engine.GameObject;
+
+namespace Paris.Game.Menu
+{
+	public class WorldMapSectorTransitionWaypoint : WorldMapWaypoint
+	{
+		public GameObjectHandle DestinationWaypoint;
+	}
+}

@@ -1,0 +1,10 @@
+using Paris.Engine.GameObject;
+
+namespace Paris.Game.Menu
+{
+	public class WorldMapVehicle : AnimatedGameObject
+	{
+		public bool AutoDrive;
+		public float Speed;
+	}
+}

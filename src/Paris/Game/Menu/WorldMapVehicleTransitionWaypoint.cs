@@ -1,0 +1,6 @@
+namespace Paris.Game.Menu
+{
+	public class WorldMapVehicleTransitionWaypoint : WorldMapWaypoint
+	{
+	}
+}

@@ -1,0 +1,8 @@
+using Paris.Engine.Cutscenes;
+
+namespace Paris.Game
+{
+	public class PlayAnimationWithShadowCutsceneAction : PlayAnimationCutsceneAction
+	{
+	}
+}

@@ -1,0 +1,8 @@
+using Paris.Engine;
+
+namespace Paris.Game.System.Pathfinding
+{
+	public class PathfindingManager : ParisObject
+	{
+	}
+}

@@ -1,0 +1,8 @@
+using Paris.Engine.Data;
+
+namespace Paris.Game.System.Progression
+{
+	public class PowerLevelList : EditorList<PowerLevelStats>
+	{
+	}
+}

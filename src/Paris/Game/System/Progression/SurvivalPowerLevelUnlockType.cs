@@ -1,0 +1,6 @@
+namespace Paris.Game.System.Progression
+{
+	public enum SurvivalPowerLevelUnlockType
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Paris.Game.System
+{
+	public enum SurvivalWaveType
+	{
+	}
+}

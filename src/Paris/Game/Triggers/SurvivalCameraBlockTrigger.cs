@@ -1,0 +1,7 @@
+namespace Paris.Game.Triggers
+{
+	public class SurvivalCameraBlockTrigger : CameraBlockTrigger
+	{
+		public float CameraBounceFactor;
+	}
+}

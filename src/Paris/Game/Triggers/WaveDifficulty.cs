@@ -1,0 +1,6 @@
+namespace Paris.Game.Triggers
+{
+	public enum WaveDifficulty
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Paris.Game
+{
+	public enum VehicleType
+	{
+	}
+}

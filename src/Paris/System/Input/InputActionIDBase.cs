@@ -1,0 +1,9 @@
+using Paris.Engine.System;
+
+namespace Paris.System.Input
+{
+	public class InputActionIDBase : CollectionID
+	{
+		public string ID;
+	}
+}

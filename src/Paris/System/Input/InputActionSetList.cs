@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace Paris.System.Input
+{
+	public class InputActionSetList
+	{
+		public List<InputActionSetListItem> Items = new List<InputActionSetListItem>();
+	}
+}

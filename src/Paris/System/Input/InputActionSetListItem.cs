@@ -1,0 +1,7 @@
+namespace Paris.System.Input
+{
+	public class InputActionSetListItem
+	{
+		public string Path;
+	}
+}

@@ -1,0 +1,6 @@
+namespace Paris.System.Input
+{
+	public class InputDirectionActionID : InputDirectionActionIDBase
+	{
+	}
+}

@@ -1,0 +1,8 @@
+using Paris.Engine.System;
+
+namespace Paris.System.Input
+{
+	public class InputDirectionActionIDBase : CollectionID
+	{
+	}
+}
