@@ -1,7 +1,3 @@
-namespace Paris
-{
-}
-
 namespace Paris.Components
 {
 }
@@ -10,15 +6,7 @@ namespace Paris.ContentManager
 {
 }
 
-namespace Paris.Engine
-{
-}
-
 namespace Paris.Engine.Actor
-{
-}
-
-namespace Paris.Engine.Audio
 {
 }
 
@@ -30,15 +18,7 @@ namespace Paris.Engine.Collision
 {
 }
 
-namespace Paris.Engine.Cutscenes
-{
-}
-
 namespace Paris.Engine.Damage
-{
-}
-
-namespace Paris.Engine.Data
 {
 }
 
@@ -50,59 +30,11 @@ namespace Paris.Engine.Event.Core
 {
 }
 
-namespace Paris.Engine.Event.Scripting.Params
-{
-}
-
 namespace Paris.Engine.FX
 {
 }
 
-namespace Paris.Engine.Game
-{
-}
-
-namespace Paris.Engine.Game.Data
-{
-}
-
-namespace Paris.Engine.GameObject
-{
-}
-
-namespace Paris.Engine.Gameplay
-{
-}
-
-namespace Paris.Engine.Graphics
-{
-}
-
-namespace Paris.Engine.Graphics.Animations
-{
-}
-
 namespace Paris.Engine.Graphics.Data
-{
-}
-
-namespace Paris.Engine.Graphics.Font
-{
-}
-
-namespace Paris.Engine.Graphics.Playfield
-{
-}
-
-namespace Paris.Engine.Graphics.Renderer
-{
-}
-
-namespace Paris.Engine.Menu
-{
-}
-
-namespace Paris.Engine.Menu.Control
 {
 }
 
@@ -114,35 +46,11 @@ namespace Paris.Engine.Pickups
 {
 }
 
-namespace Paris.Engine.Scene
-{
-}
-
-namespace Paris.Engine.Scene.HUD
-{
-}
-
 namespace Paris.Engine.Sound
 {
 }
 
 namespace Paris.Engine.Sprite
-{
-}
-
-namespace Paris.Engine.System
-{
-}
-
-namespace Paris.Engine.System.Input
-{
-}
-
-namespace Paris.Engine.System.Localisation
-{
-}
-
-namespace Paris.Engine.Types
 {
 }
 
@@ -154,27 +62,7 @@ namespace Paris.Engine.Types.Particles
 {
 }
 
-namespace Paris.Game
-{
-}
-
-namespace Paris.Game.Actor
-{
-}
-
-namespace Paris.Game.Actor.Camera
-{
-}
-
 namespace Paris.Game.Actor.Component.Damage
-{
-}
-
-namespace Paris.Game.Actor.ExoticGameplay
-{
-}
-
-namespace Paris.Game.Actor.Misc
 {
 }
 
@@ -182,23 +70,7 @@ namespace Paris.Game.Actor.Platforms
 {
 }
 
-namespace Paris.Game.Damage
-{
-}
-
-namespace Paris.Game.Data
-{
-}
-
-namespace Paris.Game.Effects
-{
-}
-
 namespace Paris.Game.Fluids
-{
-}
-
-namespace Paris.Game.HUD
 {
 }
 
@@ -214,35 +86,11 @@ namespace Paris.Game.Managers
 {
 }
 
-namespace Paris.Game.Menu
-{
-}
-
-namespace Paris.Game.Menu.Control
-{
-}
-
 namespace Paris.Game.Pathfinding
 {
 }
 
 namespace Paris.Game.Screen
-{
-}
-
-namespace Paris.Game.System
-{
-}
-
-namespace Paris.Game.System.Pathfinding
-{
-}
-
-namespace Paris.Game.System.Progression
-{
-}
-
-namespace Paris.Game.Triggers
 {
 }
 
@@ -262,10 +110,6 @@ namespace Paris.Script
 {
 }
 
-namespace Paris.System.Input
-{
-}
-
 namespace Paris.Types
 {
 }
@@ -275,9 +119,5 @@ namespace Paris.Utility
 }
 
 namespace Paris.Weaponry
-{
-}
-
-namespace ParisSerializer
 {
 }
