@@ -2,6 +2,9 @@ using System.IO;
 using Paris.Engine;
 using Xunit;
 
+// Tests set the static ParisObject.SerializingScope, so they run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace ParisSerializer.Tests
 {
 	// Saves an object through the content manager, reads it back, and checks that saving the
