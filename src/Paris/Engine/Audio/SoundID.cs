@@ -4,6 +4,5 @@ namespace Paris.Engine.Audio
 {
 	public class SoundID : CollectionID
 	{
-		public string ID;
 	}
 }

@@ -4,6 +4,5 @@ namespace Paris.Engine.Data
 {
 	public class RenderPriorityID : CollectionID
 	{
-		public string ID;
 	}
 }

@@ -4,6 +4,5 @@ namespace Paris.Engine.Scene
 {
 	public class GroupID : CollectionID
 	{
-		public string ID;
 	}
 }

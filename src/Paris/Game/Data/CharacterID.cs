@@ -4,6 +4,5 @@ namespace Paris.Game.Data
 {
 	public class CharacterID : CollectionID
 	{
-		public string ID;
 	}
 }

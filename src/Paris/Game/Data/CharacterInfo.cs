@@ -19,7 +19,6 @@ namespace Paris.Game.Data
 		public DLCId DLCRequirement;
 		public LocID FullName = new LocID();
 		public SoundID GameOverSound;
-		public string InternalName;
 		public byte ListPriority;
 		public Color MenuColor;
 		public Color MenuStarAColor;

@@ -4,6 +4,5 @@ namespace Paris.System.Input
 {
 	public class InputActionIDBase : CollectionID
 	{
-		public string ID;
 	}
 }

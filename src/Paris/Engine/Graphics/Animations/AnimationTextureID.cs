@@ -2,6 +2,5 @@ namespace Paris.Engine.Graphics.Animations
 {
 	public class AnimationTextureID : BaseAnimationCollectionID
 	{
-		public string ID;
 	}
 }

@@ -4,6 +4,5 @@ namespace Paris.Engine.Graphics.Animations
 {
 	public class BaseAnimationCollectionID : CollectionID
 	{
-		public string ID;
 	}
 }

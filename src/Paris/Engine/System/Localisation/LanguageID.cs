@@ -2,6 +2,5 @@ namespace Paris.Engine.System.Localisation
 {
 	public class LanguageID : CollectionID
 	{
-		public string ID;
 	}
 }

@@ -2,6 +2,5 @@ namespace Paris.Engine.System.Networking
 {
 	public class NetworkChannelID : CollectionID
 	{
-		public string ID;
 	}
 }
