@@ -33,8 +33,7 @@ namespace ParisSerializer
             base.Read(reader, ref obj);
 
             var castObj = (StaticHazard)obj;
-            // The whole block depends on the scope; under the All scope alone nothing is written
-            // for this class.
+            // The whole block depends on the scope; Everything is All, so All writes it too.
             if (ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Everything
                 || ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.RequiredForEditor)
             {
