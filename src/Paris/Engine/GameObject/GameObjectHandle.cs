@@ -4,11 +4,11 @@ namespace Paris.Engine.GameObject
 {
 	public struct GameObjectHandle
 	{
+		public Guid Id;
+
 		public GameObjectHandle(Guid id)
 		{
 			Id = id;
 		}
-
-		public Guid Id;
 	}
 }

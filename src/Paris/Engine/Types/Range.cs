@@ -2,13 +2,13 @@ namespace Paris.Engine.Types
 {
 	public struct Range
 	{
+		public float Min;
+		public float Max;
+
 		public Range(float min, float max)
 		{
 			Min = min;
 			Max = max;
 		}
-
-		public float Min;
-		public float Max;
 	}
 }

@@ -2,6 +2,8 @@ namespace Paris.Engine.Game.Data
 {
 	public struct MultiplayerFloat
 	{
+		public float[] Values;
+
 		public MultiplayerFloat(float[] values)
 		{
 			Values = values;
@@ -11,7 +13,5 @@ namespace Paris.Engine.Game.Data
 		{
 			return Values[playerCount - 1];
 		}
-
-		public float[] Values;
 	}
 }

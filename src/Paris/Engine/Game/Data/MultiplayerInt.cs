@@ -2,6 +2,8 @@ namespace Paris.Engine.Game.Data
 {
 	public struct MultiplayerInt
 	{
+		public int[] Values;
+
 		public MultiplayerInt(int[] values)
 		{
 			Values = values;
@@ -11,7 +13,5 @@ namespace Paris.Engine.Game.Data
 		{
 			return Values[playerCount - 1];
 		}
-
-		public int[] Values;
 	}
 }
