@@ -99,30 +99,21 @@ namespace ParisSerializer.Tests
 		[Fact]
 		public void ScopeCarriesOnlyItsOwnBlocks()
 		{
-			try
-			{
-				ParisObject.SerializingScope = GameObjectAttributes.PropertyScope.Class;
-				ParadoxShredder classOnly = Content.RoundTrip(NewShredder());
-				Assert.True(classOnly.MidBoss);
-				Assert.Equal(3, classOnly.GrudgeHitCountNormal.Get(3));
-				Assert.Equal(0f, classOnly.EnragedHPRatio);
-				Assert.Equal(Vector2.Zero, classOnly.AttackPositionTopLeft);
-				Assert.Null(classOnly.AfterImageFX);
-				Assert.Equal(0f, classOnly.TeleportBurstAttackChance);
+			ParadoxShredder classOnly = Content.RoundTrip(NewShredder(), GameObjectAttributes.PropertyScope.Class);
+			Assert.True(classOnly.MidBoss);
+			Assert.Equal(3, classOnly.GrudgeHitCountNormal.Get(3));
+			Assert.Equal(0f, classOnly.EnragedHPRatio);
+			Assert.Equal(Vector2.Zero, classOnly.AttackPositionTopLeft);
+			Assert.Null(classOnly.AfterImageFX);
+			Assert.Equal(0f, classOnly.TeleportBurstAttackChance);
 
-				ParisObject.SerializingScope = GameObjectAttributes.PropertyScope.Instance;
-				ParadoxShredder instanceOnly = Content.RoundTrip(NewShredder());
-				Assert.False(instanceOnly.MidBoss);
-				Assert.Equal(0, instanceOnly.GrudgeHitCountNormal.Get(3));
-				Assert.Equal(0.4f, instanceOnly.EnragedHPRatio);
-				Assert.Equal(new Vector2(-40f, 12f), instanceOnly.AttackPositionTopLeft);
-				Assert.Equal("fx/afterimage", instanceOnly.AfterImageFX);
-				Assert.Equal(0.25f, instanceOnly.TeleportBurstAttackChance);
-			}
-			finally
-			{
-				ParisObject.SerializingScope = GameObjectAttributes.PropertyScope.All;
-			}
+			ParadoxShredder instanceOnly = Content.RoundTrip(NewShredder(), GameObjectAttributes.PropertyScope.Instance);
+			Assert.False(instanceOnly.MidBoss);
+			Assert.Equal(0, instanceOnly.GrudgeHitCountNormal.Get(3));
+			Assert.Equal(0.4f, instanceOnly.EnragedHPRatio);
+			Assert.Equal(new Vector2(-40f, 12f), instanceOnly.AttackPositionTopLeft);
+			Assert.Equal("fx/afterimage", instanceOnly.AfterImageFX);
+			Assert.Equal(0.25f, instanceOnly.TeleportBurstAttackChance);
 		}
 	}
 }

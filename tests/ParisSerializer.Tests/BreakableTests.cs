@@ -70,28 +70,19 @@ namespace ParisSerializer.Tests
 		[Fact]
 		public void TurretBlocksGoOnlyWithInstanceScope()
 		{
-			try
-			{
-				ParisObject.SerializingScope = GameObjectAttributes.PropertyScope.Class;
-				MovingTurret classOnly = Content.RoundTrip(NewTurret());
-				Assert.Null(classOnly.PickupPath);
-				Assert.Equal(0f, classOnly.AttackRadius);
-				Assert.Null(classOnly.Attack);
-				Assert.Equal(new Range(0f, 0f), classOnly.MovementBoundsY);
-				Assert.Equal(0f, classOnly.MovementSpeed);
+			MovingTurret classOnly = Content.RoundTrip(NewTurret(), GameObjectAttributes.PropertyScope.Class);
+			Assert.Null(classOnly.PickupPath);
+			Assert.Equal(0f, classOnly.AttackRadius);
+			Assert.Null(classOnly.Attack);
+			Assert.Equal(new Range(0f, 0f), classOnly.MovementBoundsY);
+			Assert.Equal(0f, classOnly.MovementSpeed);
 
-				ParisObject.SerializingScope = GameObjectAttributes.PropertyScope.Instance;
-				MovingTurret instanceOnly = Content.RoundTrip(NewTurret());
-				Assert.Equal("pickups/pizza", instanceOnly.PickupPath);
-				Assert.Equal(48f, instanceOnly.AttackRadius);
-				Assert.Equal("turret_shot", instanceOnly.Attack);
-				Assert.Equal(new Range(-20f, 30f), instanceOnly.MovementBoundsY);
-				Assert.Equal(90f, instanceOnly.MovementSpeed);
-			}
-			finally
-			{
-				ParisObject.SerializingScope = GameObjectAttributes.PropertyScope.All;
-			}
+			MovingTurret instanceOnly = Content.RoundTrip(NewTurret(), GameObjectAttributes.PropertyScope.Instance);
+			Assert.Equal("pickups/pizza", instanceOnly.PickupPath);
+			Assert.Equal(48f, instanceOnly.AttackRadius);
+			Assert.Equal("turret_shot", instanceOnly.Attack);
+			Assert.Equal(new Range(-20f, 30f), instanceOnly.MovementBoundsY);
+			Assert.Equal(90f, instanceOnly.MovementSpeed);
 		}
 	}
 }

@@ -53,23 +53,14 @@ namespace ParisSerializer.Tests
 		public void ScopeWritesOnlyItsBlocks()
 		{
 			Guid handle = Guid.NewGuid();
-			try
-			{
-				// Level and Local blocks are Instance; Class and Editor blocks are Class.
-				ParisObject.SerializingScope = GameObjectAttributes.PropertyScope.Instance;
-				Usagi instance = Content.RoundTrip(NewUsagi(handle));
-				Assert.Equal((handle, 7, new Vector2(4, 5)), (instance.DeathTriggerHandle.Id, instance.SuperFlyingKickEnemyHitCount, instance.SuperDiveKickGroundImpactReach));
-				Assert.Equal((0, null, 0), (instance.MaxHP, instance.AerialAttack1Name, instance.EquipmentAnimationPairs.Count));
+			// Level and Local blocks are Instance; Class and Editor blocks are Class.
+			Usagi instance = Content.RoundTrip(NewUsagi(handle), GameObjectAttributes.PropertyScope.Instance);
+			Assert.Equal((handle, 7, new Vector2(4, 5)), (instance.DeathTriggerHandle.Id, instance.SuperFlyingKickEnemyHitCount, instance.SuperDiveKickGroundImpactReach));
+			Assert.Equal((0, null, 0), (instance.MaxHP, instance.AerialAttack1Name, instance.EquipmentAnimationPairs.Count));
 
-				ParisObject.SerializingScope = GameObjectAttributes.PropertyScope.Class;
-				Usagi shared = Content.RoundTrip(NewUsagi(handle));
-				Assert.Equal((150, "air", 2), (shared.MaxHP, shared.AerialAttack1Name, shared.EquipmentAnimationPairs.Count));
-				Assert.Equal((Guid.Empty, 0, Vector2.Zero), (shared.DeathTriggerHandle.Id, shared.SuperFlyingKickEnemyHitCount, shared.SuperDiveKickGroundImpactReach));
-			}
-			finally
-			{
-				ParisObject.SerializingScope = GameObjectAttributes.PropertyScope.All;
-			}
+			Usagi shared = Content.RoundTrip(NewUsagi(handle), GameObjectAttributes.PropertyScope.Class);
+			Assert.Equal((150, "air", 2), (shared.MaxHP, shared.AerialAttack1Name, shared.EquipmentAnimationPairs.Count));
+			Assert.Equal((Guid.Empty, 0, Vector2.Zero), (shared.DeathTriggerHandle.Id, shared.SuperFlyingKickEnemyHitCount, shared.SuperDiveKickGroundImpactReach));
 		}
 
 		[Fact]

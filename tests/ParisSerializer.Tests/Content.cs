@@ -34,5 +34,19 @@ namespace ParisSerializer.Tests
 			Assert.Equal(bytes, Save(copy));
 			return (T)copy;
 		}
+
+		// Saves and reads back under a narrower scope, then puts the default scope back.
+		public static T RoundTrip<T>(T obj, GameObjectAttributes.PropertyScope scope)
+		{
+			ParisObject.SerializingScope = scope;
+			try
+			{
+				return RoundTrip(obj);
+			}
+			finally
+			{
+				ParisObject.SerializingScope = GameObjectAttributes.PropertyScope.All;
+			}
+		}
 	}
 }

@@ -92,18 +92,8 @@ namespace ParisSerializer.Tests
 		[Fact]
 		public void ScopeSelectsEnemyBlocks()
 		{
-			BuzzerLaser instance, cls;
-			try
-			{
-				ParisObject.SerializingScope = GameObjectAttributes.PropertyScope.Instance;
-				instance = Content.RoundTrip(NewBuzzerLaser());
-				ParisObject.SerializingScope = GameObjectAttributes.PropertyScope.Class;
-				cls = Content.RoundTrip(NewBuzzerLaser());
-			}
-			finally
-			{
-				ParisObject.SerializingScope = GameObjectAttributes.PropertyScope.All;
-			}
+			BuzzerLaser instance = Content.RoundTrip(NewBuzzerLaser(), GameObjectAttributes.PropertyScope.Instance);
+			BuzzerLaser cls = Content.RoundTrip(NewBuzzerLaser(), GameObjectAttributes.PropertyScope.Class);
 
 			Assert.Equal("rank2", instance.Rank2OverlayAnimationSet);
 			Assert.Equal("coord", instance.AnimatedSpawnCoordinatorPath);

@@ -61,18 +61,8 @@ namespace ParisSerializer.Tests
 		[Fact]
 		public void FootKatanaGlobalScopeCarriesOnlyGlobalBlock()
 		{
-			FootKatana global, instance;
-			try
-			{
-				ParisObject.SerializingScope = GameObjectAttributes.PropertyScope.Global;
-				global = Content.RoundTrip(NewKatana());
-				ParisObject.SerializingScope = GameObjectAttributes.PropertyScope.Instance;
-				instance = Content.RoundTrip(NewKatana());
-			}
-			finally
-			{
-				ParisObject.SerializingScope = GameObjectAttributes.PropertyScope.All;
-			}
+			FootKatana global = Content.RoundTrip(NewKatana(), GameObjectAttributes.PropertyScope.Global);
+			FootKatana instance = Content.RoundTrip(NewKatana(), GameObjectAttributes.PropertyScope.Instance);
 
 			Assert.Equal(1f, global.RunInDownStabDistanceInstance);
 			Assert.Equal(0f, global.JumpStabAttackDistance);

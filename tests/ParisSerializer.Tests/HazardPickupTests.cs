@@ -76,37 +76,28 @@ namespace ParisSerializer.Tests
 		{
 			BoxPickup box = new BoxPickup { Name = "box", KillOnPickup = true, OpenBoxDetectionRadius = 7, OpeningAnim = new AnimationID { ID = "open" } };
 			LavaPit pit = new LavaPit { BlockWaveCompletionNonAutoScroll = true, Attack = "burn", StartOpen = true, OverlayIdleAnimation = new AnimationID { ID = "embers" } };
-			try
-			{
-				ParisObject.SerializingScope = (GameObjectAttributes.PropertyScope)0;
-				BoxPickup instanceBox = Content.RoundTrip(box);
-				Assert.Equal("box", instanceBox.Name);
-				Assert.False(instanceBox.KillOnPickup);
-				Assert.Equal(0f, instanceBox.OpenBoxDetectionRadius);
-				Assert.Null(instanceBox.OpeningAnim);
-				LavaPit instancePit = Content.RoundTrip(pit);
-				Assert.True(instancePit.BlockWaveCompletionNonAutoScroll);
-				Assert.Null(instancePit.Attack);
-				Assert.False(instancePit.StartOpen);
-				Assert.Null(instancePit.OverlayIdleAnimation);
+			BoxPickup instanceBox = Content.RoundTrip(box, (GameObjectAttributes.PropertyScope)0);
+			Assert.Equal("box", instanceBox.Name);
+			Assert.False(instanceBox.KillOnPickup);
+			Assert.Equal(0f, instanceBox.OpenBoxDetectionRadius);
+			Assert.Null(instanceBox.OpeningAnim);
+			LavaPit instancePit = Content.RoundTrip(pit, (GameObjectAttributes.PropertyScope)0);
+			Assert.True(instancePit.BlockWaveCompletionNonAutoScroll);
+			Assert.Null(instancePit.Attack);
+			Assert.False(instancePit.StartOpen);
+			Assert.Null(instancePit.OverlayIdleAnimation);
 
-				ParisObject.SerializingScope = (GameObjectAttributes.PropertyScope)1;
-				BoxPickup classBox = Content.RoundTrip(box);
-				Assert.Null(classBox.Name);
-				Assert.True(classBox.KillOnPickup);
-				Assert.Equal(7f, classBox.OpenBoxDetectionRadius);
-				Assert.Equal("open", classBox.OpeningAnim.ID);
-				// StartOpen is guarded by All alone.
-				LavaPit classPit = Content.RoundTrip(pit);
-				Assert.False(classPit.BlockWaveCompletionNonAutoScroll);
-				Assert.Equal("burn", classPit.Attack);
-				Assert.False(classPit.StartOpen);
-				Assert.Equal("embers", classPit.OverlayIdleAnimation.ID);
-			}
-			finally
-			{
-				ParisObject.SerializingScope = GameObjectAttributes.PropertyScope.All;
-			}
+			BoxPickup classBox = Content.RoundTrip(box, (GameObjectAttributes.PropertyScope)1);
+			Assert.Null(classBox.Name);
+			Assert.True(classBox.KillOnPickup);
+			Assert.Equal(7f, classBox.OpenBoxDetectionRadius);
+			Assert.Equal("open", classBox.OpeningAnim.ID);
+			// StartOpen is guarded by All alone.
+			LavaPit classPit = Content.RoundTrip(pit, (GameObjectAttributes.PropertyScope)1);
+			Assert.False(classPit.BlockWaveCompletionNonAutoScroll);
+			Assert.Equal("burn", classPit.Attack);
+			Assert.False(classPit.StartOpen);
+			Assert.Equal("embers", classPit.OverlayIdleAnimation.ID);
 		}
 	}
 }

@@ -54,19 +54,11 @@ namespace ParisSerializer.Tests
 		public void ANarrowerScopeCarriesOnlyItsBlock(GameObjectAttributes.PropertyScope scope)
 		{
 			GameObject2d gameObject = new GameObject2d { Name = "Crate", ClassRenderPriority = new RenderPriorityID { ID = "Front" } };
-			ParisObject.SerializingScope = scope;
-			try
-			{
-				GameObject2d copy = Content.RoundTrip(gameObject);
+			GameObject2d copy = Content.RoundTrip(gameObject, scope);
 
-				bool isClass = scope == GameObjectAttributes.PropertyScope.Class;
-				Assert.Equal(isClass ? null : "Crate", copy.Name);
-				Assert.Equal(isClass ? "Front" : null, copy.ClassRenderPriority?.ID);
-			}
-			finally
-			{
-				ParisObject.SerializingScope = GameObjectAttributes.PropertyScope.All;
-			}
+			bool isClass = scope == GameObjectAttributes.PropertyScope.Class;
+			Assert.Equal(isClass ? null : "Crate", copy.Name);
+			Assert.Equal(isClass ? "Front" : null, copy.ClassRenderPriority?.ID);
 		}
 	}
 }

@@ -89,30 +89,21 @@ namespace ParisSerializer.Tests
 		[Fact]
 		public void ScopeGuardsWriteEachBlockUnderItsScopes()
 		{
-			try
-			{
-				ParisObject.SerializingScope = GameObjectAttributes.PropertyScope.Instance;
-				GameMenu instance = Content.RoundTrip(Menu());
-				Assert.Equal(new Rectangle(1, 2, 3, 4), ((CarouselControl)instance.ObjectList[0]).CarouselBounds);
-				Assert.Equal(5, ((BorderedGroupControl)instance.ObjectList[1]).BorderTop);
-				Assert.Null(((MenuTextureControl)instance.ObjectList[1].Children[0]).Path);
-				HowToPlaySequence sequence = Content.RoundTrip(Sequence());
-				Assert.Equal("seq", sequence.Name);
-				Assert.Empty(sequence.Events);
+			GameMenu instance = Content.RoundTrip(Menu(), GameObjectAttributes.PropertyScope.Instance);
+			Assert.Equal(new Rectangle(1, 2, 3, 4), ((CarouselControl)instance.ObjectList[0]).CarouselBounds);
+			Assert.Equal(5, ((BorderedGroupControl)instance.ObjectList[1]).BorderTop);
+			Assert.Null(((MenuTextureControl)instance.ObjectList[1].Children[0]).Path);
+			HowToPlaySequence sequence = Content.RoundTrip(Sequence(), GameObjectAttributes.PropertyScope.Instance);
+			Assert.Equal("seq", sequence.Name);
+			Assert.Empty(sequence.Events);
 
-				ParisObject.SerializingScope = GameObjectAttributes.PropertyScope.Class;
-				GameMenu cls = Content.RoundTrip(Menu());
-				Assert.Null(cls.ObjectList[0].Name);
-				Assert.Equal(Rectangle.Empty, ((CarouselControl)cls.ObjectList[0]).CarouselBounds);
-				Assert.Equal(0, ((BorderedGroupControl)cls.ObjectList[1]).BorderTop);
-				Assert.Empty(cls.ObjectList[1].Children);
-				Assert.Equal("tex", Content.RoundTrip(new MenuTextureControl { Path = "tex" }).Path);
-				Assert.Equal(2, Content.RoundTrip(Sequence()).Events.Count);
-			}
-			finally
-			{
-				ParisObject.SerializingScope = GameObjectAttributes.PropertyScope.All;
-			}
+			GameMenu cls = Content.RoundTrip(Menu(), GameObjectAttributes.PropertyScope.Class);
+			Assert.Null(cls.ObjectList[0].Name);
+			Assert.Equal(Rectangle.Empty, ((CarouselControl)cls.ObjectList[0]).CarouselBounds);
+			Assert.Equal(0, ((BorderedGroupControl)cls.ObjectList[1]).BorderTop);
+			Assert.Empty(cls.ObjectList[1].Children);
+			Assert.Equal("tex", Content.RoundTrip(new MenuTextureControl { Path = "tex" }, GameObjectAttributes.PropertyScope.Class).Path);
+			Assert.Equal(2, Content.RoundTrip(Sequence(), GameObjectAttributes.PropertyScope.Class).Events.Count);
 		}
 	}
 }

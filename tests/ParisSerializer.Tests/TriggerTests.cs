@@ -103,30 +103,21 @@ namespace ParisSerializer.Tests
 		[Fact]
 		public void EachScopeCarriesOnlyItsBlocks()
 		{
-			try
-			{
-				ParisObject.SerializingScope = PropertyScope.Instance;
-				SurvivalCameraBlockTrigger block = Content.RoundTrip(NewBlock());
-				Assert.Equal("block", block.Name);
-				Assert.Equal(0.5f, block.CameraBounceFactor);
-				Assert.Empty(block.Waves);
-				Assert.Empty(block.EndOfBlockActivation);
-				Assert.Equal(Rectangle.Empty, block.ClassZone);
-				Assert.Equal(2, Content.RoundTrip(NewPath()).Waypoints.Count);
+			SurvivalCameraBlockTrigger block = Content.RoundTrip(NewBlock(), PropertyScope.Instance);
+			Assert.Equal("block", block.Name);
+			Assert.Equal(0.5f, block.CameraBounceFactor);
+			Assert.Empty(block.Waves);
+			Assert.Empty(block.EndOfBlockActivation);
+			Assert.Equal(Rectangle.Empty, block.ClassZone);
+			Assert.Equal(2, Content.RoundTrip(NewPath(), PropertyScope.Instance).Waypoints.Count);
 
-				ParisObject.SerializingScope = PropertyScope.Class;
-				block = Content.RoundTrip(NewBlock());
-				Assert.Null(block.Name);
-				Assert.Equal(0f, block.CameraBounceFactor);
-				Assert.Equal(2, block.Waves.Count);
-				Assert.Equal(Cameo, block.CameoToFreeHandle.Id);
-				Assert.Equal(new Rectangle(1, 2, 3, 4), block.ClassZone);
-				Assert.Empty(Content.RoundTrip(NewPath()).Waypoints);
-			}
-			finally
-			{
-				ParisObject.SerializingScope = PropertyScope.All;
-			}
+			block = Content.RoundTrip(NewBlock(), PropertyScope.Class);
+			Assert.Null(block.Name);
+			Assert.Equal(0f, block.CameraBounceFactor);
+			Assert.Equal(2, block.Waves.Count);
+			Assert.Equal(Cameo, block.CameoToFreeHandle.Id);
+			Assert.Equal(new Rectangle(1, 2, 3, 4), block.ClassZone);
+			Assert.Empty(Content.RoundTrip(NewPath(), PropertyScope.Class).Waypoints);
 		}
 	}
 }

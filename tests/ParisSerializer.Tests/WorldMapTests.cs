@@ -63,28 +63,19 @@ namespace ParisSerializer.Tests
 		[Fact]
 		public void ScopeGuardsWriteEachBlockUnderItsScopes()
 		{
-			try
-			{
-				ParisObject.SerializingScope = GameObjectAttributes.PropertyScope.Instance;
-				WorldMapSideMissionWaypoint instance = Content.RoundTrip(SideMission());
-				Assert.Equal("side", instance.Name);
-				Assert.True(instance.FaceRightOnStart);
-				Assert.Null(instance.Marker2AnimationSet);
-				Assert.Empty(instance.NPCTypeNeeded);
-				Assert.Empty(Content.RoundTrip(Zone()).TransitionWaypoints);
+			WorldMapSideMissionWaypoint instance = Content.RoundTrip(SideMission(), GameObjectAttributes.PropertyScope.Instance);
+			Assert.Equal("side", instance.Name);
+			Assert.True(instance.FaceRightOnStart);
+			Assert.Null(instance.Marker2AnimationSet);
+			Assert.Empty(instance.NPCTypeNeeded);
+			Assert.Empty(Content.RoundTrip(Zone(), GameObjectAttributes.PropertyScope.Instance).TransitionWaypoints);
 
-				ParisObject.SerializingScope = GameObjectAttributes.PropertyScope.Class;
-				WorldMapSideMissionWaypoint cls = Content.RoundTrip(SideMission());
-				Assert.Null(cls.Name);
-				Assert.False(cls.FaceRightOnStart);
-				Assert.Equal("marker", cls.Marker2AnimationSet);
-				Assert.Equal(2, cls.NPCTypeNeeded.Count);
-				Assert.Equal(2, Content.RoundTrip(Zone()).TransitionWaypoints.Count);
-			}
-			finally
-			{
-				ParisObject.SerializingScope = GameObjectAttributes.PropertyScope.All;
-			}
+			WorldMapSideMissionWaypoint cls = Content.RoundTrip(SideMission(), GameObjectAttributes.PropertyScope.Class);
+			Assert.Null(cls.Name);
+			Assert.False(cls.FaceRightOnStart);
+			Assert.Equal("marker", cls.Marker2AnimationSet);
+			Assert.Equal(2, cls.NPCTypeNeeded.Count);
+			Assert.Equal(2, Content.RoundTrip(Zone(), GameObjectAttributes.PropertyScope.Class).TransitionWaypoints.Count);
 		}
 	}
 }
