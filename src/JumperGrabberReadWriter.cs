@@ -29,9 +29,11 @@ namespace ParisSerializer {
         public override void Read(System.IO.BinaryReader reader, ref object obj)
         {
 
-            // Unlike its siblings, this Read creates no object of its own. The object passed in,
-            // or whatever the base reader creates, must be castable to JumperGrabber on the next
-            // line.
+            // Like its siblings, this Read creates a JumperGrabber when none is passed in. The
+            // object must be castable to JumperGrabber after the base read.
+            if (obj == null) {
+                obj = new Paris.Game.Actor.JumperGrabber();
+            }
             base.Read(reader, ref obj);
 
             Paris.Game.Actor.JumperGrabber objGrabber = ((Paris.Game.Actor.JumperGrabber)(obj));
