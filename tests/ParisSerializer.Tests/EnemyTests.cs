@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using Microsoft.Xna.Framework;
 using Paris.Engine;
@@ -109,6 +110,17 @@ namespace ParisSerializer.Tests
 			Assert.Equal((Buzzer.UTurnMovementTypes)2, cls.UTurnMovementType);
 			Assert.Equal(0f, cls.FlyHeight);
 			Assert.Equal(0, cls.ProjectileCount);
+		}
+
+		[Fact]
+		public void JumperGrabberReadWriterCreatesItsObjectWhenNoneIsPassed()
+		{
+			MemoryStream stream = new MemoryStream();
+			new JumperGrabberReadWriter().Write(new BinaryWriter(stream), new JumperGrabber { JumpDelay = 2f }, false);
+			stream.Position = 0;
+			object obj = null;
+			new JumperGrabberReadWriter().Read(new BinaryReader(stream), ref obj);
+			Assert.Equal(2f, Assert.IsType<JumperGrabber>(obj).JumpDelay);
 		}
 	}
 }
