@@ -29,9 +29,9 @@ namespace ParisSerializer
 			var ItemsCount = reader.ReadInt32();
 			for (int i = 0; i < ItemsCount; i++)
 			{
-				var ttttttttttttttest = (InputActionSetListItem)Paris.Engine.BinaryContentManager.Singleton.Read(reader);
+				var item = (InputActionSetListItem)Paris.Engine.BinaryContentManager.Singleton.Read(reader);
 				// Items are appended to the existing list rather than replacing it.
-				value.Items.Add(ttttttttttttttest);
+				value.Items.Add(item);
 			}
 			
 			

@@ -29,8 +29,7 @@ namespace ParisSerializer
 			value.Actions = new string[ActionsCount];
 			for (int i = 0; i < ActionsCount; i++)
 			{
-				var ttttttttttttttest = reader.ReadString();
-				value.Actions[i] = ttttttttttttttest;
+				value.Actions[i] = reader.ReadString();
 			}
 			
 			

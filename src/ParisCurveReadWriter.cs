@@ -30,13 +30,13 @@ namespace ParisSerializer
 			var KeyCollectionCount = reader.ReadInt32();
 			for (int i = 0; i < KeyCollectionCount; i++)
 			{
-				var ttttttttttttttest = new ParisCurveKey();
-				ttttttttttttttest.Continuity = (CurveContinuity)reader.ReadInt32();
-				ttttttttttttttest.Position = reader.ReadSingle();
-				ttttttttttttttest.TangentIn = reader.ReadSingle();
-				ttttttttttttttest.TangentOut = reader.ReadSingle();
-				ttttttttttttttest.Value = reader.ReadSingle();
-				value.KeyCollection.Add(ttttttttttttttest);
+				var key = new ParisCurveKey();
+				key.Continuity = (CurveContinuity)reader.ReadInt32();
+				key.Position = reader.ReadSingle();
+				key.TangentIn = reader.ReadSingle();
+				key.TangentOut = reader.ReadSingle();
+				key.Value = reader.ReadSingle();
+				value.KeyCollection.Add(key);
 			}
 			
 			// Range and loop settings follow the keys, MaxY before MinY and PostLoop before
