@@ -49,10 +49,10 @@ namespace ParisSerializer
 			{
 				// The three floats are X, Y and Z in that order, matching the Vector3 component
 				// order in Write.
-				var DummyValue655 = reader.ReadSingle();
-				var DummyValue656 = reader.ReadSingle();
-				var DummyValue657 = reader.ReadSingle();
-				writingObject.AttackOriginPosition = new Microsoft.Xna.Framework.Vector3(DummyValue655,DummyValue656,DummyValue657);
+				var attackOriginPositionX = reader.ReadSingle();
+				var attackOriginPositionY = reader.ReadSingle();
+				var attackOriginPositionZ = reader.ReadSingle();
+				writingObject.AttackOriginPosition = new Microsoft.Xna.Framework.Vector3(attackOriginPositionX,attackOriginPositionY,attackOriginPositionZ);
 				// An empty string comes back as empty, not null, because Write stores null as an
 				// empty string.
 				writingObject.ShadowMaskPath = reader.ReadString();
@@ -72,24 +72,24 @@ namespace ParisSerializer
 				writingObject.AntennaStartOverAnim = (global::Paris.Engine.Graphics.Animations.AnimationID)BinaryContentManager.Singleton.Read(reader);
 				// A Range is stored as two floats, Min then Max. For example, a depth of 10 to 40
 				// is stored as 10f followed by 40f.
-				var DummyValue658 = reader.ReadSingle();
-				var DummyValue659 = reader.ReadSingle();
-				writingObject.ArmsVulnerabilityBoxDepth = new Paris.Engine.Types.Range(DummyValue658,DummyValue659);
+				var armsVulnerabilityBoxDepthMin = reader.ReadSingle();
+				var armsVulnerabilityBoxDepthMax = reader.ReadSingle();
+				writingObject.ArmsVulnerabilityBoxDepth = new Paris.Engine.Types.Range(armsVulnerabilityBoxDepthMin,armsVulnerabilityBoxDepthMax);
 				writingObject.BallisticDeathSlideOutDuration = reader.ReadSingle();
 				writingObject.BallisticKickbackDuration = reader.ReadSingle();
 				writingObject.BallisticKickbackRecoveryDelay = reader.ReadSingle();
-				var DummyValue660 = reader.ReadSingle();
-				var DummyValue661 = reader.ReadSingle();
-				writingObject.BallisticScreamAttackRequirement = new Paris.Engine.Types.Range(DummyValue660,DummyValue661);
+				var ballisticScreamAttackRequirementMin = reader.ReadSingle();
+				var ballisticScreamAttackRequirementMax = reader.ReadSingle();
+				writingObject.BallisticScreamAttackRequirement = new Paris.Engine.Types.Range(ballisticScreamAttackRequirementMin,ballisticScreamAttackRequirementMax);
 				writingObject.BallisticScreamHoldDuration = reader.ReadSingle();
 				writingObject.BallisticScreamMoveOutAnim = (global::Paris.Engine.Graphics.Animations.AnimationID)BinaryContentManager.Singleton.Read(reader);
-				var DummyValue662 = reader.ReadSingle();
-				var DummyValue663 = reader.ReadSingle();
-				var DummyValue664 = reader.ReadSingle();
-				writingObject.BallisticScreamOffset = new Microsoft.Xna.Framework.Vector3(DummyValue662,DummyValue663,DummyValue664);
-				var DummyValue665 = reader.ReadSingle();
-				var DummyValue666 = reader.ReadSingle();
-				writingObject.BallisticScreamRandomOffset = new Paris.Engine.Types.Range(DummyValue665,DummyValue666);
+				var ballisticScreamOffsetX = reader.ReadSingle();
+				var ballisticScreamOffsetY = reader.ReadSingle();
+				var ballisticScreamOffsetZ = reader.ReadSingle();
+				writingObject.BallisticScreamOffset = new Microsoft.Xna.Framework.Vector3(ballisticScreamOffsetX,ballisticScreamOffsetY,ballisticScreamOffsetZ);
+				var ballisticScreamRandomOffsetMin = reader.ReadSingle();
+				var ballisticScreamRandomOffsetMax = reader.ReadSingle();
+				writingObject.BallisticScreamRandomOffset = new Paris.Engine.Types.Range(ballisticScreamRandomOffsetMin,ballisticScreamRandomOffsetMax);
 				writingObject.BallisticScreamShutDownAnim = (global::Paris.Engine.Graphics.Animations.AnimationID)BinaryContentManager.Singleton.Read(reader);
 				writingObject.BallisticScreamSleepAnim = (global::Paris.Engine.Graphics.Animations.AnimationID)BinaryContentManager.Singleton.Read(reader);
 				writingObject.BallisticScreamStartOverAnim = (global::Paris.Engine.Graphics.Animations.AnimationID)BinaryContentManager.Singleton.Read(reader);
@@ -101,11 +101,11 @@ namespace ParisSerializer
 				writingObject.KrangAnimationPath = reader.ReadString();
 				// A Rectangle is stored as four Int32 values in the order X, Y, Width, Height. For
 				// example, a 64 by 32 area at (-32, -16) is stored as -32, -16, 64, 32.
-				var DummyValue667 = reader.ReadInt32();
-				var DummyValue668 = reader.ReadInt32();
-				var DummyValue669 = reader.ReadInt32();
-				var DummyValue670 = reader.ReadInt32();
-				writingObject.MaraPalmsAttackArea = new Microsoft.Xna.Framework.Rectangle(DummyValue667,DummyValue668,DummyValue669,DummyValue670);
+				var maraPalmsAttackAreaX = reader.ReadInt32();
+				var maraPalmsAttackAreaY = reader.ReadInt32();
+				var maraPalmsAttackAreaWidth = reader.ReadInt32();
+				var maraPalmsAttackAreaHeight = reader.ReadInt32();
+				writingObject.MaraPalmsAttackArea = new Microsoft.Xna.Framework.Rectangle(maraPalmsAttackAreaX,maraPalmsAttackAreaY,maraPalmsAttackAreaWidth,maraPalmsAttackAreaHeight);
 				writingObject.MaraPalmsBackArmSpawnOffsetY = reader.ReadSingle();
 				writingObject.MaraPalmsMuzzleFlashFXPath = reader.ReadString();
 				writingObject.MaraPalmsProjectileHeightOffset = reader.ReadInt32();
@@ -119,10 +119,10 @@ namespace ParisSerializer
 				writingObject.PoundWaveRepeatCountNormal = reader.ReadInt32();
 				writingObject.SleepModeDurationEnraged = reader.ReadSingle();
 				writingObject.SleepModeDurationNormal = reader.ReadSingle();
-				var DummyValue671 = reader.ReadSingle();
-				var DummyValue672 = reader.ReadSingle();
-				var DummyValue673 = reader.ReadSingle();
-				writingObject.SleepModeOffset = new Microsoft.Xna.Framework.Vector3(DummyValue671,DummyValue672,DummyValue673);
+				var sleepModeOffsetX = reader.ReadSingle();
+				var sleepModeOffsetY = reader.ReadSingle();
+				var sleepModeOffsetZ = reader.ReadSingle();
+				writingObject.SleepModeOffset = new Microsoft.Xna.Framework.Vector3(sleepModeOffsetX,sleepModeOffsetY,sleepModeOffsetZ);
 				writingObject.SleepSummonDelay = reader.ReadSingle();
 				writingObject.SpecialFXAnimationPath = reader.ReadString();
 				writingObject.SpecialFXBallisticScreamEndAnim = (global::Paris.Engine.Graphics.Animations.AnimationID)BinaryContentManager.Singleton.Read(reader);
@@ -131,11 +131,11 @@ namespace ParisSerializer
 				writingObject.SpecialFXGroundPoundStartAnim = (global::Paris.Engine.Graphics.Animations.AnimationID)BinaryContentManager.Singleton.Read(reader);
 				writingObject.SpecialFXTiaraLaserAnim = (global::Paris.Engine.Graphics.Animations.AnimationID)BinaryContentManager.Singleton.Read(reader);
 				writingObject.SpecialFXTiaraLaserAnticAnim = (global::Paris.Engine.Graphics.Animations.AnimationID)BinaryContentManager.Singleton.Read(reader);
-				var DummyValue674 = reader.ReadInt32();
-				var DummyValue675 = reader.ReadInt32();
-				var DummyValue676 = reader.ReadInt32();
-				var DummyValue677 = reader.ReadInt32();
-				writingObject.TiaraAttackArea = new Microsoft.Xna.Framework.Rectangle(DummyValue674,DummyValue675,DummyValue676,DummyValue677);
+				var tiaraAttackAreaX = reader.ReadInt32();
+				var tiaraAttackAreaY = reader.ReadInt32();
+				var tiaraAttackAreaWidth = reader.ReadInt32();
+				var tiaraAttackAreaHeight = reader.ReadInt32();
+				writingObject.TiaraAttackArea = new Microsoft.Xna.Framework.Rectangle(tiaraAttackAreaX,tiaraAttackAreaY,tiaraAttackAreaWidth,tiaraAttackAreaHeight);
 				writingObject.TiaraLaserApproximateDistanceFromBossPosition = reader.ReadInt32();
 				writingObject.TiaraLaserEndAnim = (global::Paris.Engine.Graphics.Animations.AnimationID)BinaryContentManager.Singleton.Read(reader);
 				writingObject.TiaraLaserRandomWeight = reader.ReadInt32();
@@ -143,9 +143,9 @@ namespace ParisSerializer
 				writingObject.TiaraLaserStartAnim = (global::Paris.Engine.Graphics.Animations.AnimationID)BinaryContentManager.Singleton.Read(reader);
 				writingObject.TiaraPostSlideDuration = reader.ReadSingle();
 				writingObject.TiaraPreSlideDuration = reader.ReadSingle();
-				var DummyValue678 = reader.ReadSingle();
-				var DummyValue679 = reader.ReadSingle();
-				writingObject.TiaraRandomOffset = new Paris.Engine.Types.Range(DummyValue678,DummyValue679);
+				var tiaraRandomOffsetMin = reader.ReadSingle();
+				var tiaraRandomOffsetMax = reader.ReadSingle();
+				writingObject.TiaraRandomOffset = new Paris.Engine.Types.Range(tiaraRandomOffsetMin,tiaraRandomOffsetMax);
 				writingObject.TiaraSlideAnticDuration = reader.ReadSingle();
 				writingObject.TiaraSlideBounceDuration = reader.ReadSingle();
 			}

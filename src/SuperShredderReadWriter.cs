@@ -50,41 +50,41 @@ namespace ParisSerializer
 				// The Range fields, even count-like ones such as BurstWavesToSpawn and
 				// FireTrailChargeCount, are two floats, Min then Max. For example, 2 to 4 waves is
 				// stored as 2f, 4f.
-				var DummyValue743 = reader.ReadSingle();
-				var DummyValue744 = reader.ReadSingle();
-				writingObject.BurstInterruptDamageThreshold = new Paris.Engine.Types.Range(DummyValue743,DummyValue744);
+				var burstInterruptDamageThresholdMin = reader.ReadSingle();
+				var burstInterruptDamageThresholdMax = reader.ReadSingle();
+				writingObject.BurstInterruptDamageThreshold = new Paris.Engine.Types.Range(burstInterruptDamageThresholdMin,burstInterruptDamageThresholdMax);
 				writingObject.BurstLoopAnim = (global::Paris.Engine.Graphics.Animations.AnimationID)BinaryContentManager.Singleton.Read(reader);
 				writingObject.BurstStartAnim = (global::Paris.Engine.Graphics.Animations.AnimationID)BinaryContentManager.Singleton.Read(reader);
 				writingObject.BurstStartFXAnim = (global::Paris.Engine.Graphics.Animations.AnimationID)BinaryContentManager.Singleton.Read(reader);
-				var DummyValue745 = reader.ReadSingle();
-				var DummyValue746 = reader.ReadSingle();
-				writingObject.BurstWavesToSpawn = new Paris.Engine.Types.Range(DummyValue745,DummyValue746);
+				var burstWavesToSpawnMin = reader.ReadSingle();
+				var burstWavesToSpawnMax = reader.ReadSingle();
+				writingObject.BurstWavesToSpawn = new Paris.Engine.Types.Range(burstWavesToSpawnMin,burstWavesToSpawnMax);
 				writingObject.FaceGrabAnim = (global::Paris.Engine.Graphics.Animations.AnimationID)BinaryContentManager.Singleton.Read(reader);
 				writingObject.FaceGrabChargeLoopAnim = (global::Paris.Engine.Graphics.Animations.AnimationID)BinaryContentManager.Singleton.Read(reader);
 				writingObject.FaceGrabChargeMissAnim = (global::Paris.Engine.Graphics.Animations.AnimationID)BinaryContentManager.Singleton.Read(reader);
 				writingObject.FaceGrabChargeStartAnim = (global::Paris.Engine.Graphics.Animations.AnimationID)BinaryContentManager.Singleton.Read(reader);
-				var DummyValue747 = reader.ReadSingle();
-				var DummyValue748 = reader.ReadSingle();
-				writingObject.FireTrailChargeCount = new Paris.Engine.Types.Range(DummyValue747,DummyValue748);
+				var fireTrailChargeCountMin = reader.ReadSingle();
+				var fireTrailChargeCountMax = reader.ReadSingle();
+				writingObject.FireTrailChargeCount = new Paris.Engine.Types.Range(fireTrailChargeCountMin,fireTrailChargeCountMax);
 				writingObject.FireTrailDelayBetweenFlames = reader.ReadSingle();
 				writingObject.FireTrailEndAnim = (global::Paris.Engine.Graphics.Animations.AnimationID)BinaryContentManager.Singleton.Read(reader);
 				writingObject.FireTrailLoopAnim = (global::Paris.Engine.Graphics.Animations.AnimationID)BinaryContentManager.Singleton.Read(reader);
 				writingObject.FireTrailSpeed = reader.ReadSingle();
 				writingObject.FireTrailStartAnim = (global::Paris.Engine.Graphics.Animations.AnimationID)BinaryContentManager.Singleton.Read(reader);
 				writingObject.FireTrailTurnAnim = (global::Paris.Engine.Graphics.Animations.AnimationID)BinaryContentManager.Singleton.Read(reader);
-				var DummyValue749 = reader.ReadSingle();
-				var DummyValue750 = reader.ReadSingle();
-				writingObject.GrabCooldownAfterRandomTeleport = new Paris.Engine.Types.Range(DummyValue749,DummyValue750);
-				var DummyValue751 = reader.ReadSingle();
-				var DummyValue752 = reader.ReadSingle();
-				writingObject.GrabCooldownAfterUse = new Paris.Engine.Types.Range(DummyValue751,DummyValue752);
+				var grabCooldownAfterRandomTeleportMin = reader.ReadSingle();
+				var grabCooldownAfterRandomTeleportMax = reader.ReadSingle();
+				writingObject.GrabCooldownAfterRandomTeleport = new Paris.Engine.Types.Range(grabCooldownAfterRandomTeleportMin,grabCooldownAfterRandomTeleportMax);
+				var grabCooldownAfterUseMin = reader.ReadSingle();
+				var grabCooldownAfterUseMax = reader.ReadSingle();
+				writingObject.GrabCooldownAfterUse = new Paris.Engine.Types.Range(grabCooldownAfterUseMin,grabCooldownAfterUseMax);
 				// The Impulse value goes through BinaryContentManager, so its layout is decided
 				// there and must match the Save call in Write.
 				writingObject.GrabDashImpulse = (global::Paris.Engine.Game.Data.Impulse)BinaryContentManager.Singleton.Read(reader);
 				writingObject.KOLoopAnim = (global::Paris.Engine.Graphics.Animations.AnimationID)BinaryContentManager.Singleton.Read(reader);
-				var DummyValue753 = reader.ReadSingle();
-				var DummyValue754 = reader.ReadSingle();
-				writingObject.MutagenDamageDepthRange = new Paris.Engine.Types.Range(DummyValue753,DummyValue754);
+				var mutagenDamageDepthRangeMin = reader.ReadSingle();
+				var mutagenDamageDepthRangeMax = reader.ReadSingle();
+				writingObject.MutagenDamageDepthRange = new Paris.Engine.Types.Range(mutagenDamageDepthRangeMin,mutagenDamageDepthRangeMax);
 				writingObject.MutagenDamageRadius = reader.ReadSingle();
 				writingObject.MutagenDefectEndAnim = (global::Paris.Engine.Graphics.Animations.AnimationID)BinaryContentManager.Singleton.Read(reader);
 				writingObject.MutagenDefectLoopAnim = (global::Paris.Engine.Graphics.Animations.AnimationID)BinaryContentManager.Singleton.Read(reader);
@@ -92,11 +92,11 @@ namespace ParisSerializer
 				writingObject.MutagenDefectStartAnim = (global::Paris.Engine.Graphics.Animations.AnimationID)BinaryContentManager.Singleton.Read(reader);
 				writingObject.MutagenStunDuration = reader.ReadSingle();
 				// Rectangle order is X, Y, Width, Height, each stored as an Int32.
-				var DummyValue755 = reader.ReadInt32();
-				var DummyValue756 = reader.ReadInt32();
-				var DummyValue757 = reader.ReadInt32();
-				var DummyValue758 = reader.ReadInt32();
-				writingObject.ShadowCounterReach = new Microsoft.Xna.Framework.Rectangle(DummyValue755,DummyValue756,DummyValue757,DummyValue758);
+				var shadowCounterReachX = reader.ReadInt32();
+				var shadowCounterReachY = reader.ReadInt32();
+				var shadowCounterReachWidth = reader.ReadInt32();
+				var shadowCounterReachHeight = reader.ReadInt32();
+				writingObject.ShadowCounterReach = new Microsoft.Xna.Framework.Rectangle(shadowCounterReachX,shadowCounterReachY,shadowCounterReachWidth,shadowCounterReachHeight);
 				writingObject.ShadowLinkActivateCooldown = reader.ReadSingle();
 				writingObject.ShadowLinkBarrierEndAnim = (global::Paris.Engine.Graphics.Animations.AnimationID)BinaryContentManager.Singleton.Read(reader);
 				writingObject.ShadowLinkBarrierLoopAnim = (global::Paris.Engine.Graphics.Animations.AnimationID)BinaryContentManager.Singleton.Read(reader);
@@ -104,9 +104,9 @@ namespace ParisSerializer
 				writingObject.ShadowLinkParticleEffectInitialDelay = reader.ReadSingle();
 				writingObject.ShadowLinkParticleEffectInterval = reader.ReadSingle();
 				writingObject.ShadowLinkProjectileInitialDelay = reader.ReadSingle();
-				var DummyValue759 = reader.ReadSingle();
-				var DummyValue760 = reader.ReadSingle();
-				writingObject.ShadowLinkProjectileRepeatDelay = new Paris.Engine.Types.Range(DummyValue759,DummyValue760);
+				var shadowLinkProjectileRepeatDelayMin = reader.ReadSingle();
+				var shadowLinkProjectileRepeatDelayMax = reader.ReadSingle();
+				writingObject.ShadowLinkProjectileRepeatDelay = new Paris.Engine.Types.Range(shadowLinkProjectileRepeatDelayMin,shadowLinkProjectileRepeatDelayMax);
 				writingObject.ShadowLinkRegenFourPlayer = reader.ReadSingle();
 				writingObject.ShadowLinkRegenSinglePlayer = reader.ReadSingle();
 				writingObject.ShadowLinkRegenTwoPlayer = reader.ReadSingle();
