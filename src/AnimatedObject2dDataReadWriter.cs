@@ -26,69 +26,69 @@ namespace ParisSerializer {
 
 			// Animations, frames and their lists are nested, each with its own count written
 			// first; a count of zero or less reads nothing.
-			int ___vcount0 = reader.ReadInt32();
-			for(int index = 0; index < ___vcount0; index++) {
-				Paris.Engine.Graphics.Animations.AnimatedObject2dData.Animation ___vv0 = new Paris.Engine.Graphics.Animations.AnimatedObject2dData.Animation ();
-				___vv0.CycleOnLastFrame = reader.ReadBoolean();
-				int ___vcount1 = reader.ReadInt32();
-				for(int index1 = 0; index1 < ___vcount1; index1++) {
-					Paris.Engine.Graphics.Animations.AnimatedObject2dData.Frame ___vv1 = new Paris.Engine.Graphics.Animations.AnimatedObject2dData.Frame ();
-					int ___vcount2 = reader.ReadInt32();
-					for(int index2 = 0; index2 < ___vcount2; index2++) {
-						Paris.Engine.Graphics.Animations.AnimatedObject2dData.AnchorPoint ___vv2 = new Paris.Engine.Graphics.Animations.AnimatedObject2dData.AnchorPoint ();
-						___vv2.Name = reader.ReadString();
-						float ___v3_X = reader.ReadSingle();float ___v3_Y = reader.ReadSingle();
-						___vv2.Point = new Microsoft.Xna.Framework.Vector2(___v3_X, ___v3_Y);
-						___vv1.AnchorPoints.Add(___vv2);
+			int animationCount = reader.ReadInt32();
+			for(int index = 0; index < animationCount; index++) {
+				Paris.Engine.Graphics.Animations.AnimatedObject2dData.Animation animation = new Paris.Engine.Graphics.Animations.AnimatedObject2dData.Animation ();
+				animation.CycleOnLastFrame = reader.ReadBoolean();
+				int frameCount = reader.ReadInt32();
+				for(int index1 = 0; index1 < frameCount; index1++) {
+					Paris.Engine.Graphics.Animations.AnimatedObject2dData.Frame frame = new Paris.Engine.Graphics.Animations.AnimatedObject2dData.Frame ();
+					int anchorPointCount = reader.ReadInt32();
+					for(int index2 = 0; index2 < anchorPointCount; index2++) {
+						Paris.Engine.Graphics.Animations.AnimatedObject2dData.AnchorPoint anchorPoint = new Paris.Engine.Graphics.Animations.AnimatedObject2dData.AnchorPoint ();
+						anchorPoint.Name = reader.ReadString();
+						float pointX = reader.ReadSingle();float pointY = reader.ReadSingle();
+						anchorPoint.Point = new Microsoft.Xna.Framework.Vector2(pointX, pointY);
+						frame.AnchorPoints.Add(anchorPoint);
 					}
 					// Attack boxes store the rectangle before the name, which is the reverse of
 					// anchor points, where the name comes first.
-					int ___vcount4 = reader.ReadInt32();
-					for(int index4 = 0; index4 < ___vcount4; index4++) {
-						Paris.Engine.Graphics.Animations.AnimatedObject2dData.HitBox ___vv4 = new Paris.Engine.Graphics.Animations.AnimatedObject2dData.HitBox ();
-						int ___v5_x = reader.ReadInt32();int ___v5_y = reader.ReadInt32();int ___v5_width = reader.ReadInt32();int ___v5_height = reader.ReadInt32();
-						___vv4.Box = new Microsoft.Xna.Framework.Rectangle(___v5_x, ___v5_y, ___v5_width, ___v5_height);
-						___vv4.Name = reader.ReadString();
-						___vv1.AttackBoxes.Add(___vv4);
+					int attackBoxCount = reader.ReadInt32();
+					for(int index4 = 0; index4 < attackBoxCount; index4++) {
+						Paris.Engine.Graphics.Animations.AnimatedObject2dData.HitBox attackBox = new Paris.Engine.Graphics.Animations.AnimatedObject2dData.HitBox ();
+						int attackBoxX = reader.ReadInt32();int attackBoxY = reader.ReadInt32();int attackBoxWidth = reader.ReadInt32();int attackBoxHeight = reader.ReadInt32();
+						attackBox.Box = new Microsoft.Xna.Framework.Rectangle(attackBoxX, attackBoxY, attackBoxWidth, attackBoxHeight);
+						attackBox.Name = reader.ReadString();
+						frame.AttackBoxes.Add(attackBox);
 					}
-					___vv1.Duration = reader.ReadSingle();
-					___vv1.Freezable = reader.ReadBoolean();
-					int ___vcount6 = reader.ReadInt32();
-					for(int index6 = 0; index6 < ___vcount6; index6++) {
+					frame.Duration = reader.ReadSingle();
+					frame.Freezable = reader.ReadBoolean();
+					int messageCount = reader.ReadInt32();
+					for(int index6 = 0; index6 < messageCount; index6++) {
 						// Messages go through the content manager, which reads their own type and
 						// data, so each one uses as many bytes as its serializer wrote.
-						Paris.Engine.AnimationMessage ___vv6 = ( Paris.Engine.AnimationMessage )Paris.Engine.BinaryContentManager.Singleton.Read(reader);
-						___vv1.Messages.Add(___vv6);
+						Paris.Engine.AnimationMessage message = ( Paris.Engine.AnimationMessage )Paris.Engine.BinaryContentManager.Singleton.Read(reader);
+						frame.Messages.Add(message);
 					}
-					float ___v7_X = reader.ReadSingle();float ___v7_Y = reader.ReadSingle();
-					___vv1.Pos = new Microsoft.Xna.Framework.Vector2(___v7_X, ___v7_Y);
-					int ___v8_X = reader.ReadInt32();int ___v8_Y = reader.ReadInt32();int ___v8_Width = reader.ReadInt32();int ___v8_Height = reader.ReadInt32();
-					___vv1.Rect = new Microsoft.Xna.Framework.Rectangle(___v8_X, ___v8_Y, ___v8_Width, ___v8_Height);
+					float posX = reader.ReadSingle();float posY = reader.ReadSingle();
+					frame.Pos = new Microsoft.Xna.Framework.Vector2(posX, posY);
+					int rectX = reader.ReadInt32();int rectY = reader.ReadInt32();int rectWidth = reader.ReadInt32();int rectHeight = reader.ReadInt32();
+					frame.Rect = new Microsoft.Xna.Framework.Rectangle(rectX, rectY, rectWidth, rectHeight);
 					// TextureID is a single byte, so it holds 0 to 255.
-					___vv1.TextureID = reader.ReadByte();
-					int ___vcount9 = reader.ReadInt32();
-					for(int index9 = 0; index9 < ___vcount9; index9++) {
-						Paris.Engine.Graphics.Animations.AnimatedObject2dData.HitBox ___vv9 = new Paris.Engine.Graphics.Animations.AnimatedObject2dData.HitBox ();
-						int ___vv10_x = reader.ReadInt32();int ___vv10_y = reader.ReadInt32();int ___vv10_width = reader.ReadInt32();int ___vv10_height = reader.ReadInt32();
-						___vv9.Box = new Microsoft.Xna.Framework.Rectangle(___vv10_x, ___vv10_y, ___vv10_width, ___vv10_height);
-						___vv9.Name = reader.ReadString();
-						___vv1.VulnerabilityBoxes.Add(___vv9);
+					frame.TextureID = reader.ReadByte();
+					int vulnerabilityBoxCount = reader.ReadInt32();
+					for(int index9 = 0; index9 < vulnerabilityBoxCount; index9++) {
+						Paris.Engine.Graphics.Animations.AnimatedObject2dData.HitBox vulnerabilityBox = new Paris.Engine.Graphics.Animations.AnimatedObject2dData.HitBox ();
+						int vulnerabilityBoxX = reader.ReadInt32();int vulnerabilityBoxY = reader.ReadInt32();int vulnerabilityBoxWidth = reader.ReadInt32();int vulnerabilityBoxHeight = reader.ReadInt32();
+						vulnerabilityBox.Box = new Microsoft.Xna.Framework.Rectangle(vulnerabilityBoxX, vulnerabilityBoxY, vulnerabilityBoxWidth, vulnerabilityBoxHeight);
+						vulnerabilityBox.Name = reader.ReadString();
+						frame.VulnerabilityBoxes.Add(vulnerabilityBox);
 					}
-					___vv0.Frames.Add(___vv1);
+					animation.Frames.Add(frame);
 				}
-				___vv0.FreezeOnAllowedFrames = reader.ReadBoolean();
-				___vv0.Name = reader.ReadString();
+				animation.FreezeOnAllowedFrames = reader.ReadBoolean();
+				animation.Name = reader.ReadString();
 				// Animations are appended, not replaced, so reading into an object that already
 				// has data adds to what is there.
-				derivedObj.Animations.Add(___vv0);
+				derivedObj.Animations.Add(animation);
 			}
 			// The three texture fields come only after every animation has been read.
 			derivedObj.BaseTextureCount = reader.ReadInt32();
 			derivedObj.ShaderPalette = reader.ReadString();
-			int ___vcount11 = reader.ReadInt32();
-			for(int index11 = 0; index11 < ___vcount11; index11++) {
-				string ___vv11 = reader.ReadString();
-				derivedObj.TextureFilenames.Add(___vv11);
+			int textureFilenameCount = reader.ReadInt32();
+			for(int index11 = 0; index11 < textureFilenameCount; index11++) {
+				string textureFilename = reader.ReadString();
+				derivedObj.TextureFilenames.Add(textureFilename);
 			}
 						
 		}
