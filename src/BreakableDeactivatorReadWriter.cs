@@ -42,11 +42,10 @@ namespace ParisSerializer
                 int size0 = reader.ReadInt32();
                 for(int i0 = 0 ; i0 < size0; i0++)
                 {
-                    Paris.Engine.GameObject.GameObjectHandle var = new Paris.Engine.GameObject.GameObjectHandle();
                     // Each target is stored as its Guid in string form, so the string must parse
                     // as a Guid or reading throws.
-                    var = new Paris.Engine.GameObject.GameObjectHandle(new System.Guid(reader.ReadString()));
-                    inst.Targets.Add(var);
+                    Paris.Engine.GameObject.GameObjectHandle target = new Paris.Engine.GameObject.GameObjectHandle(new System.Guid(reader.ReadString()));
+                    inst.Targets.Add(target);
                 }
             }
             if (ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.All || ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Server_Client)

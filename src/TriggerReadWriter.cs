@@ -27,25 +27,24 @@ namespace ParisSerializer {
 			// Instance fields are present only when the scope is All or Instance; Read and Write
 			// must test the same scope or the stream falls out of step.
 			if((Paris.Engine.ParisObject.SerializingScope == (Paris.Engine.GameObjectAttributes.PropertyScope.All)) || (Paris.Engine.ParisObject.SerializingScope == (Paris.Engine.GameObjectAttributes.PropertyScope.Instance))) {
-				int ___v0_x = reader.ReadInt32();int ___v0_y = reader.ReadInt32();int ___v0_width = reader.ReadInt32();int ___v0_height = reader.ReadInt32();
-				derivedObj.InstanceZone = new Microsoft.Xna.Framework.Rectangle(___v0_x, ___v0_y, ___v0_width, ___v0_height);
-				int ___vcount1 = reader.ReadInt32();
-				for(int index = 0; index < ___vcount1; index++) {
-					Paris.Engine.GameObject.GameObjectHandle ___vv1 = new Paris.Engine.GameObject.GameObjectHandle ();
+				int instanceZoneX = reader.ReadInt32();int instanceZoneY = reader.ReadInt32();int instanceZoneWidth = reader.ReadInt32();int instanceZoneHeight = reader.ReadInt32();
+				derivedObj.InstanceZone = new Microsoft.Xna.Framework.Rectangle(instanceZoneX, instanceZoneY, instanceZoneWidth, instanceZoneHeight);
+				int targetCount = reader.ReadInt32();
+				for(int index = 0; index < targetCount; index++) {
 					// Each target is stored as its Guid text; a string that Guid cannot parse
 					// makes the read throw.
-					___vv1 = new Paris.Engine.GameObject.GameObjectHandle(new Guid(reader.ReadString()));
+					Paris.Engine.GameObject.GameObjectHandle target = new Paris.Engine.GameObject.GameObjectHandle(new Guid(reader.ReadString()));
 					// Handles are appended to Targets, so reading into an object that already has
 					// targets keeps the old ones as well.
-					derivedObj.Targets.Add(___vv1);
+					derivedObj.Targets.Add(target);
 				}
 			}
 
 			// Class fields come after the instance block, so with scope All the order is the
 			// instance zone, the targets, then the class zone.
 			if((Paris.Engine.ParisObject.SerializingScope == (Paris.Engine.GameObjectAttributes.PropertyScope.All)) || (Paris.Engine.ParisObject.SerializingScope == (Paris.Engine.GameObjectAttributes.PropertyScope.Class))) {
-				int ___v2_x = reader.ReadInt32();int ___v2_y = reader.ReadInt32();int ___v2_width = reader.ReadInt32();int ___v2_height = reader.ReadInt32();
-				derivedObj.ClassZone = new Microsoft.Xna.Framework.Rectangle(___v2_x, ___v2_y, ___v2_width, ___v2_height);
+				int classZoneX = reader.ReadInt32();int classZoneY = reader.ReadInt32();int classZoneWidth = reader.ReadInt32();int classZoneHeight = reader.ReadInt32();
+				derivedObj.ClassZone = new Microsoft.Xna.Framework.Rectangle(classZoneX, classZoneY, classZoneWidth, classZoneHeight);
 			}
 			
 						

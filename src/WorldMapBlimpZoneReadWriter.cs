@@ -53,9 +53,7 @@ namespace ParisSerializer
             int count_TransitionWaypoints = reader.ReadInt32();
             for (int i = 0; i < count_TransitionWaypoints; i++)
             {
-                // This empty handle is always replaced on the next line.
-                GameObjectHandle item = new GameObjectHandle();
-                item = new GameObjectHandle( new Guid( reader.ReadString() ) );
+                GameObjectHandle item = new GameObjectHandle( new Guid( reader.ReadString() ) );
                 wORLD_MAP_BLIMP_ZONE.TransitionWaypoints.Add(item);
             }
             // The rectangle is stored as X, Y, Width, Height, matching the Rectangle constructor's
