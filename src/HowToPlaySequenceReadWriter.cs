@@ -51,65 +51,65 @@ namespace ParisSerializer
             // The base fields come first in the stream, so the base class must read before any
             // field of this class.
             base.Read(reader, ref obj);
-            HowToPlaySequence hOW_TO_PLAY_SEQUENCE = (HowToPlaySequence)obj;
+            HowToPlaySequence howToPlaySequence = (HowToPlaySequence)obj;
 		// These fields are present in the stream only under Template or Both scope; the check must
 		// match the one in Write exactly, or every later read is shifted.
 		if( ( ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Template ) || ( ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Both ) )
         {
             // The order of the reads below must mirror the writes in Write one for one, since the
             // stream has no field names or markers.
-            hOW_TO_PLAY_SEQUENCE.ConsumedHP = reader.ReadInt32();
-            hOW_TO_PLAY_SEQUENCE.ConsumesNinjaPower = reader.ReadBoolean();
+            howToPlaySequence.ConsumedHP = reader.ReadInt32();
+            howToPlaySequence.ConsumesNinjaPower = reader.ReadBoolean();
             // Only the text ID string is stored; the LocID is rebuilt from it.
-            hOW_TO_PLAY_SEQUENCE.ControlsText = new LocID( reader.ReadString() );
+            howToPlaySequence.ControlsText = new LocID( reader.ReadString() );
             // A count is stored ahead of each list, and items are appended to the list the object
             // already holds, so a reused instance keeps its old entries too.
             int count_DisplayInputs = reader.ReadInt32();
             for (int i = 0; i < count_DisplayInputs; i++)
             {
                 HowToPlayDisplayInput item = (HowToPlayDisplayInput)BinaryContentManager.Singleton.Read(reader);
-                hOW_TO_PLAY_SEQUENCE.DisplayInputs.Add(item);
+                howToPlaySequence.DisplayInputs.Add(item);
             }
-            hOW_TO_PLAY_SEQUENCE.EnemyCanAttack = reader.ReadBoolean();
-            hOW_TO_PLAY_SEQUENCE.EnemyCanMove = reader.ReadBoolean();
+            howToPlaySequence.EnemyCanAttack = reader.ReadBoolean();
+            howToPlaySequence.EnemyCanMove = reader.ReadBoolean();
             // Nested objects go through the shared content manager, which reads their own stored
             // form in turn.
-            hOW_TO_PLAY_SEQUENCE.EnemyGroup = (GroupID)BinaryContentManager.Singleton.Read(reader);
-            hOW_TO_PLAY_SEQUENCE.EnemyHP = reader.ReadInt32();
+            howToPlaySequence.EnemyGroup = (GroupID)BinaryContentManager.Singleton.Read(reader);
+            howToPlaySequence.EnemyHP = reader.ReadInt32();
             int count_Events = reader.ReadInt32();
             for (int i = 0; i < count_Events; i++)
             {
                 HowToPlayEvent item = (HowToPlayEvent)BinaryContentManager.Singleton.Read(reader);
-                hOW_TO_PLAY_SEQUENCE.Events.Add(item);
+                howToPlaySequence.Events.Add(item);
             }
-            hOW_TO_PLAY_SEQUENCE.ExtraNoteText = new LocID( reader.ReadString() );
-            hOW_TO_PLAY_SEQUENCE.HideInArcadeMode = reader.ReadBoolean();
-            hOW_TO_PLAY_SEQUENCE.NoteTextDelay = reader.ReadSingle();
-            hOW_TO_PLAY_SEQUENCE.PlayerAlwaysHit = reader.ReadBoolean();
-            hOW_TO_PLAY_SEQUENCE.PlayerCanBeHurt = reader.ReadBoolean();
-            hOW_TO_PLAY_SEQUENCE.PlayerCharacter = (CharacterID)BinaryContentManager.Singleton.Read(reader);
-            hOW_TO_PLAY_SEQUENCE.PlayerHurtEscapeRoll = reader.ReadBoolean();
-            hOW_TO_PLAY_SEQUENCE.PlayerHurtQuickStand = reader.ReadBoolean();
-            hOW_TO_PLAY_SEQUENCE.PlayerHurtWakeUpRoll = reader.ReadBoolean();
-            hOW_TO_PLAY_SEQUENCE.PlayerMinHP = reader.ReadInt32();
-            hOW_TO_PLAY_SEQUENCE.PlayerRadicalMode = reader.ReadBoolean();
-            hOW_TO_PLAY_SEQUENCE.PlayerSecondStartingHPValue = reader.ReadInt32();
-            hOW_TO_PLAY_SEQUENCE.PlayerSecondStartingNPValue = reader.ReadInt32();
-            hOW_TO_PLAY_SEQUENCE.PlayerStartingHPEnabled = reader.ReadBoolean();
-            hOW_TO_PLAY_SEQUENCE.PlayerStartingHPValue = reader.ReadInt32();
-            hOW_TO_PLAY_SEQUENCE.PlayerStartingNPEnabled = reader.ReadBoolean();
-            hOW_TO_PLAY_SEQUENCE.PlayerStartingNPValue = reader.ReadInt32();
-            hOW_TO_PLAY_SEQUENCE.PowerLevelRequirement = reader.ReadInt32();
-            hOW_TO_PLAY_SEQUENCE.ReplenishesNinjaPower = reader.ReadBoolean();
-            hOW_TO_PLAY_SEQUENCE.RequiresFullNinjaPower = reader.ReadBoolean();
-            hOW_TO_PLAY_SEQUENCE.RestoredHPToOtherPlayer = reader.ReadInt32();
-            hOW_TO_PLAY_SEQUENCE.SecondPlayerCharacter = (CharacterID)BinaryContentManager.Singleton.Read(reader);
+            howToPlaySequence.ExtraNoteText = new LocID( reader.ReadString() );
+            howToPlaySequence.HideInArcadeMode = reader.ReadBoolean();
+            howToPlaySequence.NoteTextDelay = reader.ReadSingle();
+            howToPlaySequence.PlayerAlwaysHit = reader.ReadBoolean();
+            howToPlaySequence.PlayerCanBeHurt = reader.ReadBoolean();
+            howToPlaySequence.PlayerCharacter = (CharacterID)BinaryContentManager.Singleton.Read(reader);
+            howToPlaySequence.PlayerHurtEscapeRoll = reader.ReadBoolean();
+            howToPlaySequence.PlayerHurtQuickStand = reader.ReadBoolean();
+            howToPlaySequence.PlayerHurtWakeUpRoll = reader.ReadBoolean();
+            howToPlaySequence.PlayerMinHP = reader.ReadInt32();
+            howToPlaySequence.PlayerRadicalMode = reader.ReadBoolean();
+            howToPlaySequence.PlayerSecondStartingHPValue = reader.ReadInt32();
+            howToPlaySequence.PlayerSecondStartingNPValue = reader.ReadInt32();
+            howToPlaySequence.PlayerStartingHPEnabled = reader.ReadBoolean();
+            howToPlaySequence.PlayerStartingHPValue = reader.ReadInt32();
+            howToPlaySequence.PlayerStartingNPEnabled = reader.ReadBoolean();
+            howToPlaySequence.PlayerStartingNPValue = reader.ReadInt32();
+            howToPlaySequence.PowerLevelRequirement = reader.ReadInt32();
+            howToPlaySequence.ReplenishesNinjaPower = reader.ReadBoolean();
+            howToPlaySequence.RequiresFullNinjaPower = reader.ReadBoolean();
+            howToPlaySequence.RestoredHPToOtherPlayer = reader.ReadInt32();
+            howToPlaySequence.SecondPlayerCharacter = (CharacterID)BinaryContentManager.Singleton.Read(reader);
             // The vector is stored as three floats in X, Y, Z order.
             float SecondPlayerSpawnPositionX = reader.ReadSingle();
             float SecondPlayerSpawnPositionY = reader.ReadSingle();
             float SecondPlayerSpawnPositionZ = reader.ReadSingle();
-            hOW_TO_PLAY_SEQUENCE.SecondPlayerSpawnPosition = new Microsoft.Xna.Framework.Vector3(SecondPlayerSpawnPositionX, SecondPlayerSpawnPositionY, SecondPlayerSpawnPositionZ);
-            hOW_TO_PLAY_SEQUENCE.ShowPlayerHUD = reader.ReadBoolean();
+            howToPlaySequence.SecondPlayerSpawnPosition = new Microsoft.Xna.Framework.Vector3(SecondPlayerSpawnPositionX, SecondPlayerSpawnPositionY, SecondPlayerSpawnPositionZ);
+            howToPlaySequence.ShowPlayerHUD = reader.ReadBoolean();
         }
         }
 
@@ -123,61 +123,61 @@ namespace ParisSerializer
         {
             // The base writes its fields first, matching the order Read expects.
             base.Write(writer, obj, writeType);
-            HowToPlaySequence hOW_TO_PLAY_SEQUENCE = (HowToPlaySequence)obj;
+            HowToPlaySequence howToPlaySequence = (HowToPlaySequence)obj;
 		if( ( ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Template ) || ( ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Both ) )
         {
-            writer.Write(hOW_TO_PLAY_SEQUENCE.ConsumedHP);
-            writer.Write(hOW_TO_PLAY_SEQUENCE.ConsumesNinjaPower);
+            writer.Write(howToPlaySequence.ConsumedHP);
+            writer.Write(howToPlaySequence.ConsumesNinjaPower);
             // The ID string is written, so LocID text is resolved again on load.
-            writer.Write(hOW_TO_PLAY_SEQUENCE.ControlsText.ID);
+            writer.Write(howToPlaySequence.ControlsText.ID);
             // The count goes before the items; zero writes no items, and Read then adds none.
-            writer.Write(hOW_TO_PLAY_SEQUENCE.DisplayInputs.Count);
-            for (int i = 0; i < hOW_TO_PLAY_SEQUENCE.DisplayInputs.Count; i++)
+            writer.Write(howToPlaySequence.DisplayInputs.Count);
+            for (int i = 0; i < howToPlaySequence.DisplayInputs.Count; i++)
             {
-                BinaryContentManager.Singleton.Save(writer, hOW_TO_PLAY_SEQUENCE.DisplayInputs[i]);
+                BinaryContentManager.Singleton.Save(writer, howToPlaySequence.DisplayInputs[i]);
             }
-            writer.Write(hOW_TO_PLAY_SEQUENCE.EnemyCanAttack);
-            writer.Write(hOW_TO_PLAY_SEQUENCE.EnemyCanMove);
-            BinaryContentManager.Singleton.Save(writer, hOW_TO_PLAY_SEQUENCE.EnemyGroup);
-            writer.Write(hOW_TO_PLAY_SEQUENCE.EnemyHP);
-            writer.Write(hOW_TO_PLAY_SEQUENCE.Events.Count);
-            for (int i = 0; i < hOW_TO_PLAY_SEQUENCE.Events.Count; i++)
+            writer.Write(howToPlaySequence.EnemyCanAttack);
+            writer.Write(howToPlaySequence.EnemyCanMove);
+            BinaryContentManager.Singleton.Save(writer, howToPlaySequence.EnemyGroup);
+            writer.Write(howToPlaySequence.EnemyHP);
+            writer.Write(howToPlaySequence.Events.Count);
+            for (int i = 0; i < howToPlaySequence.Events.Count; i++)
             {
-                BinaryContentManager.Singleton.Save(writer, hOW_TO_PLAY_SEQUENCE.Events[i]);
+                BinaryContentManager.Singleton.Save(writer, howToPlaySequence.Events[i]);
             }
-            writer.Write(hOW_TO_PLAY_SEQUENCE.ExtraNoteText.ID);
-            writer.Write(hOW_TO_PLAY_SEQUENCE.HideInArcadeMode);
-            writer.Write(hOW_TO_PLAY_SEQUENCE.NoteTextDelay);
-            writer.Write(hOW_TO_PLAY_SEQUENCE.PlayerAlwaysHit);
-            writer.Write(hOW_TO_PLAY_SEQUENCE.PlayerCanBeHurt);
-            BinaryContentManager.Singleton.Save(writer, hOW_TO_PLAY_SEQUENCE.PlayerCharacter);
-            writer.Write(hOW_TO_PLAY_SEQUENCE.PlayerHurtEscapeRoll);
-            writer.Write(hOW_TO_PLAY_SEQUENCE.PlayerHurtQuickStand);
-            writer.Write(hOW_TO_PLAY_SEQUENCE.PlayerHurtWakeUpRoll);
-            writer.Write(hOW_TO_PLAY_SEQUENCE.PlayerMinHP);
-            writer.Write(hOW_TO_PLAY_SEQUENCE.PlayerRadicalMode);
-            writer.Write(hOW_TO_PLAY_SEQUENCE.PlayerSecondStartingHPValue);
-            writer.Write(hOW_TO_PLAY_SEQUENCE.PlayerSecondStartingNPValue);
-            writer.Write(hOW_TO_PLAY_SEQUENCE.PlayerStartingHPEnabled);
-            writer.Write(hOW_TO_PLAY_SEQUENCE.PlayerStartingHPValue);
-            writer.Write(hOW_TO_PLAY_SEQUENCE.PlayerStartingNPEnabled);
-            writer.Write(hOW_TO_PLAY_SEQUENCE.PlayerStartingNPValue);
-            writer.Write(hOW_TO_PLAY_SEQUENCE.PowerLevelRequirement);
-            writer.Write(hOW_TO_PLAY_SEQUENCE.ReplenishesNinjaPower);
-            writer.Write(hOW_TO_PLAY_SEQUENCE.RequiresFullNinjaPower);
-            writer.Write(hOW_TO_PLAY_SEQUENCE.RestoredHPToOtherPlayer);
-            BinaryContentManager.Singleton.Save(writer, hOW_TO_PLAY_SEQUENCE.SecondPlayerCharacter);
-            writer.Write(hOW_TO_PLAY_SEQUENCE.SecondPlayerSpawnPosition.X);
-            writer.Write(hOW_TO_PLAY_SEQUENCE.SecondPlayerSpawnPosition.Y);
-            writer.Write(hOW_TO_PLAY_SEQUENCE.SecondPlayerSpawnPosition.Z);
-            writer.Write(hOW_TO_PLAY_SEQUENCE.ShowPlayerHUD);
+            writer.Write(howToPlaySequence.ExtraNoteText.ID);
+            writer.Write(howToPlaySequence.HideInArcadeMode);
+            writer.Write(howToPlaySequence.NoteTextDelay);
+            writer.Write(howToPlaySequence.PlayerAlwaysHit);
+            writer.Write(howToPlaySequence.PlayerCanBeHurt);
+            BinaryContentManager.Singleton.Save(writer, howToPlaySequence.PlayerCharacter);
+            writer.Write(howToPlaySequence.PlayerHurtEscapeRoll);
+            writer.Write(howToPlaySequence.PlayerHurtQuickStand);
+            writer.Write(howToPlaySequence.PlayerHurtWakeUpRoll);
+            writer.Write(howToPlaySequence.PlayerMinHP);
+            writer.Write(howToPlaySequence.PlayerRadicalMode);
+            writer.Write(howToPlaySequence.PlayerSecondStartingHPValue);
+            writer.Write(howToPlaySequence.PlayerSecondStartingNPValue);
+            writer.Write(howToPlaySequence.PlayerStartingHPEnabled);
+            writer.Write(howToPlaySequence.PlayerStartingHPValue);
+            writer.Write(howToPlaySequence.PlayerStartingNPEnabled);
+            writer.Write(howToPlaySequence.PlayerStartingNPValue);
+            writer.Write(howToPlaySequence.PowerLevelRequirement);
+            writer.Write(howToPlaySequence.ReplenishesNinjaPower);
+            writer.Write(howToPlaySequence.RequiresFullNinjaPower);
+            writer.Write(howToPlaySequence.RestoredHPToOtherPlayer);
+            BinaryContentManager.Singleton.Save(writer, howToPlaySequence.SecondPlayerCharacter);
+            writer.Write(howToPlaySequence.SecondPlayerSpawnPosition.X);
+            writer.Write(howToPlaySequence.SecondPlayerSpawnPosition.Y);
+            writer.Write(howToPlaySequence.SecondPlayerSpawnPosition.Z);
+            writer.Write(howToPlaySequence.ShowPlayerHUD);
         }
         }
 
         ///<summary> gathers the dependency of this read/writer </summary>
         public override List<string> GetDependencies(object obj)
         {
-            HowToPlaySequence hOW_TO_PLAY_SEQUENCE = (HowToPlaySequence)obj;
+            HowToPlaySequence howToPlaySequence = (HowToPlaySequence)obj;
             List<string> dependencies = base.GetDependencies(obj);
             // Lists this read/writer itself, after the base entries, so stored data can be checked
             // against the code that made it.

@@ -47,7 +47,7 @@ namespace ParisSerializer
 
             // All stored data for this type comes from the base; nothing of its own is read.
             base.Read(reader, ref obj);
-            MainHUD mAIN_HUD = (MainHUD)obj;
+            MainHUD mainHud = (MainHUD)obj;
 		}
 
         /// <summary> class instance will write data to writer. </summary>
@@ -60,13 +60,13 @@ namespace ParisSerializer
         {
             // Writes the base fields only, matching Read, which reads nothing more.
             base.Write(writer, obj, writeType);
-            MainHUD mAIN_HUD = (MainHUD)obj;
+            MainHUD mainHud = (MainHUD)obj;
         }
 
         ///<summary> gathers the dependency of this read/writer </summary>
         public override List<string> GetDependencies(object obj)
         {
-            MainHUD mAIN_HUD = (MainHUD)obj;
+            MainHUD mainHud = (MainHUD)obj;
             List<string> dependencies = base.GetDependencies(obj);
             // Lists this read/writer after the base entries so stored data can be checked against
             // it.

@@ -43,18 +43,18 @@ namespace ParisSerializer
                 obj = new WorldMapBlimpZone();
 
             base.Read(reader, ref obj);
-            WorldMapBlimpZone wORLD_MAP_BLIMP_ZONE = (WorldMapBlimpZone)obj;
+            WorldMapBlimpZone worldMapBlimpZone = (WorldMapBlimpZone)obj;
 		// These fields are stored only under Template or Both scope; this test must match Write's.
 		if( ( ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Template ) || ( ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Both ) )
         {
-            wORLD_MAP_BLIMP_ZONE.IsOnDimensionX = reader.ReadBoolean();
+            worldMapBlimpZone.IsOnDimensionX = reader.ReadBoolean();
             // Handles are appended to the existing list; each is Guid text, and an invalid string
             // throws in the Guid constructor.
             int count_TransitionWaypoints = reader.ReadInt32();
             for (int i = 0; i < count_TransitionWaypoints; i++)
             {
                 GameObjectHandle item = new GameObjectHandle( new Guid( reader.ReadString() ) );
-                wORLD_MAP_BLIMP_ZONE.TransitionWaypoints.Add(item);
+                worldMapBlimpZone.TransitionWaypoints.Add(item);
             }
             // The rectangle is stored as X, Y, Width, Height, matching the Rectangle constructor's
             // argument order; e.g. 10, 20, 30, 40 spans x 10 to 40 and y 20 to 60.
@@ -62,7 +62,7 @@ namespace ParisSerializer
             int Zonevalue1 = reader.ReadInt32();
             int Zonevalue2 = reader.ReadInt32();
             int Zonevalue3 = reader.ReadInt32();
-            wORLD_MAP_BLIMP_ZONE.Zone = new Rectangle(Zonevalue0, Zonevalue1, Zonevalue2, Zonevalue3);
+            worldMapBlimpZone.Zone = new Rectangle(Zonevalue0, Zonevalue1, Zonevalue2, Zonevalue3);
         }
         }
 
@@ -75,27 +75,27 @@ namespace ParisSerializer
         public override void Write(BinaryWriter writer, object obj, bool writeType)
         {
             base.Write(writer, obj, writeType);
-            WorldMapBlimpZone wORLD_MAP_BLIMP_ZONE = (WorldMapBlimpZone)obj;
+            WorldMapBlimpZone worldMapBlimpZone = (WorldMapBlimpZone)obj;
 		if( ( ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Template ) || ( ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Both ) )
         {
-            writer.Write(wORLD_MAP_BLIMP_ZONE.IsOnDimensionX);
-            writer.Write(wORLD_MAP_BLIMP_ZONE.TransitionWaypoints.Count);
-            for (int i = 0; i < wORLD_MAP_BLIMP_ZONE.TransitionWaypoints.Count; i++)
+            writer.Write(worldMapBlimpZone.IsOnDimensionX);
+            writer.Write(worldMapBlimpZone.TransitionWaypoints.Count);
+            for (int i = 0; i < worldMapBlimpZone.TransitionWaypoints.Count; i++)
             {
-                writer.Write(wORLD_MAP_BLIMP_ZONE.TransitionWaypoints[i].Id.ToString());
+                writer.Write(worldMapBlimpZone.TransitionWaypoints[i].Id.ToString());
             }
             // Write order X, Y, Width, Height must match the four reads in Read.
-            writer.Write(wORLD_MAP_BLIMP_ZONE.Zone.X);
-            writer.Write(wORLD_MAP_BLIMP_ZONE.Zone.Y);
-            writer.Write(wORLD_MAP_BLIMP_ZONE.Zone.Width);
-            writer.Write(wORLD_MAP_BLIMP_ZONE.Zone.Height);
+            writer.Write(worldMapBlimpZone.Zone.X);
+            writer.Write(worldMapBlimpZone.Zone.Y);
+            writer.Write(worldMapBlimpZone.Zone.Width);
+            writer.Write(worldMapBlimpZone.Zone.Height);
         }
         }
 
         ///<summary> gathers the dependency of this read/writer </summary>
         public override List<string> GetDependencies(object obj)
         {
-            WorldMapBlimpZone wORLD_MAP_BLIMP_ZONE = (WorldMapBlimpZone)obj;
+            WorldMapBlimpZone worldMapBlimpZone = (WorldMapBlimpZone)obj;
             List<string> dependencies = base.GetDependencies(obj);
             // Lists this read/writer after the base entries so stored data can be checked against
             // it.

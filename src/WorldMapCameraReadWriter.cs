@@ -44,7 +44,7 @@ namespace ParisSerializer
 
             // All stored data for this camera comes from the base; nothing of its own is read.
             base.Read(reader, ref obj);
-            WorldMapCamera wORLD_MAP_CAMERA = (WorldMapCamera)obj;
+            WorldMapCamera worldMapCamera = (WorldMapCamera)obj;
 		}
 
         /// <summary> class instance will write data to writer. </summary>
@@ -57,13 +57,13 @@ namespace ParisSerializer
         {
             // Writes the base fields only, keeping Write symmetric with Read.
             base.Write(writer, obj, writeType);
-            WorldMapCamera wORLD_MAP_CAMERA = (WorldMapCamera)obj;
+            WorldMapCamera worldMapCamera = (WorldMapCamera)obj;
         }
 
         ///<summary> gathers the dependency of this read/writer </summary>
         public override List<string> GetDependencies(object obj)
         {
-            WorldMapCamera wORLD_MAP_CAMERA = (WorldMapCamera)obj;
+            WorldMapCamera worldMapCamera = (WorldMapCamera)obj;
             List<string> dependencies = base.GetDependencies(obj);
             // Lists this read/writer after the base entries so stored data can be checked against
             // it.

@@ -44,12 +44,12 @@ namespace ParisSerializer
                 obj = new WorldMapLevelWaypoint();
 
             base.Read(reader, ref obj);
-            WorldMapLevelWaypoint wORLD_MAP_LEVEL_WAYPOINT = (WorldMapLevelWaypoint)obj;
+            WorldMapLevelWaypoint worldMapLevelWaypoint = (WorldMapLevelWaypoint)obj;
 		// StageName is stored only under Template or Both scope; this test must match Write's.
 		if( ( ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Template ) || ( ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Both ) )
         {
             // A null name was written as empty, so this yields an empty string rather than null.
-            wORLD_MAP_LEVEL_WAYPOINT.StageName = reader.ReadString();
+            worldMapLevelWaypoint.StageName = reader.ReadString();
         }
         }
 
@@ -62,19 +62,19 @@ namespace ParisSerializer
         public override void Write(BinaryWriter writer, object obj, bool writeType)
         {
             base.Write(writer, obj, writeType);
-            WorldMapLevelWaypoint wORLD_MAP_LEVEL_WAYPOINT = (WorldMapLevelWaypoint)obj;
+            WorldMapLevelWaypoint worldMapLevelWaypoint = (WorldMapLevelWaypoint)obj;
 		if( ( ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Template ) || ( ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Both ) )
         {
             // A null name is written as an empty string, since BinaryWriter cannot write a null
             // string.
-            writer.Write(wORLD_MAP_LEVEL_WAYPOINT.StageName == null ? "" : wORLD_MAP_LEVEL_WAYPOINT.StageName);
+            writer.Write(worldMapLevelWaypoint.StageName == null ? "" : worldMapLevelWaypoint.StageName);
         }
         }
 
         ///<summary> gathers the dependency of this read/writer </summary>
         public override List<string> GetDependencies(object obj)
         {
-            WorldMapLevelWaypoint wORLD_MAP_LEVEL_WAYPOINT = (WorldMapLevelWaypoint)obj;
+            WorldMapLevelWaypoint worldMapLevelWaypoint = (WorldMapLevelWaypoint)obj;
             List<string> dependencies = base.GetDependencies(obj);
             // Lists this read/writer after the base entries so stored data can be checked against
             // it.

@@ -43,20 +43,20 @@ namespace ParisSerializer
                 obj = new WorldMapPathPiece();
 
             base.Read(reader, ref obj);
-            WorldMapPathPiece wORLD_MAP_PATH_PIECE = (WorldMapPathPiece)obj;
+            WorldMapPathPiece worldMapPathPiece = (WorldMapPathPiece)obj;
 		// These fields are stored only under Template or Both scope; this test must match Write's.
 		if( ( ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Template ) || ( ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Both ) )
         {
             // The end position is stored as two floats, X then Y.
             float FreeFormEndPositionX = reader.ReadSingle();
             float FreeFormEndPositionY = reader.ReadSingle();
-            wORLD_MAP_PATH_PIECE.FreeFormEndPosition = new Microsoft.Xna.Framework.Vector2(FreeFormEndPositionX, FreeFormEndPositionY);
+            worldMapPathPiece.FreeFormEndPosition = new Microsoft.Xna.Framework.Vector2(FreeFormEndPositionX, FreeFormEndPositionY);
             // PathType is stored as its int value, so renumbering its members changes old data.
-            wORLD_MAP_PATH_PIECE.Path = (WorldMapPathPiece.PathType)reader.ReadInt32();
+            worldMapPathPiece.Path = (WorldMapPathPiece.PathType)reader.ReadInt32();
             // A null value was written as empty, so this returns an empty string, not null.
-            wORLD_MAP_PATH_PIECE.PathRevealObject = reader.ReadString();
-            wORLD_MAP_PATH_PIECE.Size = reader.ReadInt32();
-            wORLD_MAP_PATH_PIECE.UseBlimp = reader.ReadBoolean();
+            worldMapPathPiece.PathRevealObject = reader.ReadString();
+            worldMapPathPiece.Size = reader.ReadInt32();
+            worldMapPathPiece.UseBlimp = reader.ReadBoolean();
         }
         }
 
@@ -69,23 +69,23 @@ namespace ParisSerializer
         public override void Write(BinaryWriter writer, object obj, bool writeType)
         {
             base.Write(writer, obj, writeType);
-            WorldMapPathPiece wORLD_MAP_PATH_PIECE = (WorldMapPathPiece)obj;
+            WorldMapPathPiece worldMapPathPiece = (WorldMapPathPiece)obj;
 		if( ( ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Template ) || ( ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Both ) )
         {
-            writer.Write(wORLD_MAP_PATH_PIECE.FreeFormEndPosition.X);
-            writer.Write(wORLD_MAP_PATH_PIECE.FreeFormEndPosition.Y);
-            writer.Write((int)wORLD_MAP_PATH_PIECE.Path);
+            writer.Write(worldMapPathPiece.FreeFormEndPosition.X);
+            writer.Write(worldMapPathPiece.FreeFormEndPosition.Y);
+            writer.Write((int)worldMapPathPiece.Path);
             // Null becomes empty because BinaryWriter cannot write a null string.
-            writer.Write(wORLD_MAP_PATH_PIECE.PathRevealObject == null ? "" : wORLD_MAP_PATH_PIECE.PathRevealObject);
-            writer.Write(wORLD_MAP_PATH_PIECE.Size);
-            writer.Write(wORLD_MAP_PATH_PIECE.UseBlimp);
+            writer.Write(worldMapPathPiece.PathRevealObject == null ? "" : worldMapPathPiece.PathRevealObject);
+            writer.Write(worldMapPathPiece.Size);
+            writer.Write(worldMapPathPiece.UseBlimp);
         }
         }
 
         ///<summary> gathers the dependency of this read/writer </summary>
         public override List<string> GetDependencies(object obj)
         {
-            WorldMapPathPiece wORLD_MAP_PATH_PIECE = (WorldMapPathPiece)obj;
+            WorldMapPathPiece worldMapPathPiece = (WorldMapPathPiece)obj;
             List<string> dependencies = base.GetDependencies(obj);
             dependencies.Add(typeof(WorldMapPathPieceReadWriter).AssemblyQualifiedName);
             // PathType is listed because its int value is part of the stored form.

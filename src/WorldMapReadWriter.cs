@@ -45,7 +45,7 @@ namespace ParisSerializer
 
             // All stored data comes from the HUD base; nothing of its own is read.
             base.Read(reader, ref obj);
-            WorldMap wORLD_MAP = (WorldMap)obj;
+            WorldMap worldMap = (WorldMap)obj;
 		}
 
         /// <summary> class instance will write data to writer. </summary>
@@ -58,13 +58,13 @@ namespace ParisSerializer
         {
             // Writes the base fields only, matching Read.
             base.Write(writer, obj, writeType);
-            WorldMap wORLD_MAP = (WorldMap)obj;
+            WorldMap worldMap = (WorldMap)obj;
         }
 
         ///<summary> gathers the dependency of this read/writer </summary>
         public override List<string> GetDependencies(object obj)
         {
-            WorldMap wORLD_MAP = (WorldMap)obj;
+            WorldMap worldMap = (WorldMap)obj;
             List<string> dependencies = base.GetDependencies(obj);
             // Lists this read/writer after the base entries so stored data can be checked against
             // it.

@@ -44,14 +44,14 @@ namespace ParisSerializer
                 obj = new WorldMapSectorTransitionWaypoint();
 
             base.Read(reader, ref obj);
-            WorldMapSectorTransitionWaypoint wORLD_MAP_SECTOR_TRANSITION_WAYPOINT = (WorldMapSectorTransitionWaypoint)obj;
+            WorldMapSectorTransitionWaypoint worldMapSectorTransitionWaypoint = (WorldMapSectorTransitionWaypoint)obj;
 		// The destination is present only under Template or Both scope; this test must match
 		// Write's.
 		if( ( ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Template ) || ( ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Both ) )
         {
             // The handle is stored as its Guid text; the Guid constructor throws if the string is
             // not a valid Guid.
-            wORLD_MAP_SECTOR_TRANSITION_WAYPOINT.DestinationWaypoint = new GameObjectHandle( new Guid( reader.ReadString() ) );
+            worldMapSectorTransitionWaypoint.DestinationWaypoint = new GameObjectHandle( new Guid( reader.ReadString() ) );
         }
         }
 
@@ -64,18 +64,18 @@ namespace ParisSerializer
         public override void Write(BinaryWriter writer, object obj, bool writeType)
         {
             base.Write(writer, obj, writeType);
-            WorldMapSectorTransitionWaypoint wORLD_MAP_SECTOR_TRANSITION_WAYPOINT = (WorldMapSectorTransitionWaypoint)obj;
+            WorldMapSectorTransitionWaypoint worldMapSectorTransitionWaypoint = (WorldMapSectorTransitionWaypoint)obj;
 		if( ( ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Template ) || ( ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Both ) )
         {
             // Stores the Guid as text, which Read parses back into a handle.
-            writer.Write(wORLD_MAP_SECTOR_TRANSITION_WAYPOINT.DestinationWaypoint.Id.ToString());
+            writer.Write(worldMapSectorTransitionWaypoint.DestinationWaypoint.Id.ToString());
         }
         }
 
         ///<summary> gathers the dependency of this read/writer </summary>
         public override List<string> GetDependencies(object obj)
         {
-            WorldMapSectorTransitionWaypoint wORLD_MAP_SECTOR_TRANSITION_WAYPOINT = (WorldMapSectorTransitionWaypoint)obj;
+            WorldMapSectorTransitionWaypoint worldMapSectorTransitionWaypoint = (WorldMapSectorTransitionWaypoint)obj;
             List<string> dependencies = base.GetDependencies(obj);
             // Lists this read/writer after the base entries so stored data can be checked against
             // it.

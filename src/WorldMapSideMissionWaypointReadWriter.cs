@@ -48,18 +48,18 @@ namespace ParisSerializer
                 obj = new WorldMapSideMissionWaypoint();
 
             base.Read(reader, ref obj);
-            WorldMapSideMissionWaypoint wORLD_MAP_SIDE_MISSION_WAYPOINT = (WorldMapSideMissionWaypoint)obj;
+            WorldMapSideMissionWaypoint worldMapSideMissionWaypoint = (WorldMapSideMissionWaypoint)obj;
 		// These fields are stored only under Template or Both scope; this test must match Write's.
 		if( ( ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Template ) || ( ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Both ) )
         {
             // Enums are stored as their int value, so renumbering enum members changes what old
             // data means.
-            wORLD_MAP_SIDE_MISSION_WAYPOINT.CollectiblesTypeNeeded = (SideMissionCollectible.SideMissionCollectibleType)reader.ReadInt32();
+            worldMapSideMissionWaypoint.CollectiblesTypeNeeded = (SideMissionCollectible.SideMissionCollectibleType)reader.ReadInt32();
             // Null strings were written as empty, so these come back as empty strings, never null.
-            wORLD_MAP_SIDE_MISSION_WAYPOINT.IconCompleteButNotClaimedAnimationSet = reader.ReadString();
+            worldMapSideMissionWaypoint.IconCompleteButNotClaimedAnimationSet = reader.ReadString();
             float IconCompleteButNotClaimedOffsetX = reader.ReadSingle();
             float IconCompleteButNotClaimedOffsetY = reader.ReadSingle();
-            wORLD_MAP_SIDE_MISSION_WAYPOINT.IconCompleteButNotClaimedOffset = new Microsoft.Xna.Framework.Vector2(IconCompleteButNotClaimedOffsetX, IconCompleteButNotClaimedOffsetY);
+            worldMapSideMissionWaypoint.IconCompleteButNotClaimedOffset = new Microsoft.Xna.Framework.Vector2(IconCompleteButNotClaimedOffsetX, IconCompleteButNotClaimedOffsetY);
             // Items are appended to the object's existing list after the stored count.
             int count_NPCTypeNeeded = reader.ReadInt32();
             for (int i = 0; i < count_NPCTypeNeeded; i++)
@@ -67,10 +67,10 @@ namespace ParisSerializer
                 // This default is always replaced by the value read next.
                 CameoPickup.CameoType item = (CameoPickup.CameoType)0;
                 item = (CameoPickup.CameoType)reader.ReadInt32();
-                wORLD_MAP_SIDE_MISSION_WAYPOINT.NPCTypeNeeded.Add(item);
+                worldMapSideMissionWaypoint.NPCTypeNeeded.Add(item);
             }
-            wORLD_MAP_SIDE_MISSION_WAYPOINT.RevealAnimationPath = reader.ReadString();
-            wORLD_MAP_SIDE_MISSION_WAYPOINT.RewardPoints = reader.ReadInt32();
+            worldMapSideMissionWaypoint.RevealAnimationPath = reader.ReadString();
+            worldMapSideMissionWaypoint.RewardPoints = reader.ReadInt32();
         }
         }
 
@@ -83,29 +83,29 @@ namespace ParisSerializer
         public override void Write(BinaryWriter writer, object obj, bool writeType)
         {
             base.Write(writer, obj, writeType);
-            WorldMapSideMissionWaypoint wORLD_MAP_SIDE_MISSION_WAYPOINT = (WorldMapSideMissionWaypoint)obj;
+            WorldMapSideMissionWaypoint worldMapSideMissionWaypoint = (WorldMapSideMissionWaypoint)obj;
 		if( ( ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Template ) || ( ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Both ) )
         {
             // The int cast must match the ReadInt32 and cast in Read.
-            writer.Write((int)wORLD_MAP_SIDE_MISSION_WAYPOINT.CollectiblesTypeNeeded);
+            writer.Write((int)worldMapSideMissionWaypoint.CollectiblesTypeNeeded);
             // Null strings become empty because BinaryWriter cannot write null.
-            writer.Write(wORLD_MAP_SIDE_MISSION_WAYPOINT.IconCompleteButNotClaimedAnimationSet == null ? "" : wORLD_MAP_SIDE_MISSION_WAYPOINT.IconCompleteButNotClaimedAnimationSet);
-            writer.Write(wORLD_MAP_SIDE_MISSION_WAYPOINT.IconCompleteButNotClaimedOffset.X);
-            writer.Write(wORLD_MAP_SIDE_MISSION_WAYPOINT.IconCompleteButNotClaimedOffset.Y);
-            writer.Write(wORLD_MAP_SIDE_MISSION_WAYPOINT.NPCTypeNeeded.Count);
-            for (int i = 0; i < wORLD_MAP_SIDE_MISSION_WAYPOINT.NPCTypeNeeded.Count; i++)
+            writer.Write(worldMapSideMissionWaypoint.IconCompleteButNotClaimedAnimationSet == null ? "" : worldMapSideMissionWaypoint.IconCompleteButNotClaimedAnimationSet);
+            writer.Write(worldMapSideMissionWaypoint.IconCompleteButNotClaimedOffset.X);
+            writer.Write(worldMapSideMissionWaypoint.IconCompleteButNotClaimedOffset.Y);
+            writer.Write(worldMapSideMissionWaypoint.NPCTypeNeeded.Count);
+            for (int i = 0; i < worldMapSideMissionWaypoint.NPCTypeNeeded.Count; i++)
             {
-                writer.Write((int)wORLD_MAP_SIDE_MISSION_WAYPOINT.NPCTypeNeeded[i]);
+                writer.Write((int)worldMapSideMissionWaypoint.NPCTypeNeeded[i]);
             }
-            writer.Write(wORLD_MAP_SIDE_MISSION_WAYPOINT.RevealAnimationPath == null ? "" : wORLD_MAP_SIDE_MISSION_WAYPOINT.RevealAnimationPath);
-            writer.Write(wORLD_MAP_SIDE_MISSION_WAYPOINT.RewardPoints);
+            writer.Write(worldMapSideMissionWaypoint.RevealAnimationPath == null ? "" : worldMapSideMissionWaypoint.RevealAnimationPath);
+            writer.Write(worldMapSideMissionWaypoint.RewardPoints);
         }
         }
 
         ///<summary> gathers the dependency of this read/writer </summary>
         public override List<string> GetDependencies(object obj)
         {
-            WorldMapSideMissionWaypoint wORLD_MAP_SIDE_MISSION_WAYPOINT = (WorldMapSideMissionWaypoint)obj;
+            WorldMapSideMissionWaypoint worldMapSideMissionWaypoint = (WorldMapSideMissionWaypoint)obj;
             List<string> dependencies = base.GetDependencies(obj);
             dependencies.Add(typeof(WorldMapSideMissionWaypointReadWriter).AssemblyQualifiedName);
             // The enum types are listed too, since their int values are what the stream holds.

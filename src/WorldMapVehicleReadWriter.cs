@@ -45,13 +45,13 @@ namespace ParisSerializer
 
             // The animated base reads its fields first, as Write stores them first.
             base.Read(reader, ref obj);
-            WorldMapVehicle wORLD_MAP_VEHICLE = (WorldMapVehicle)obj;
+            WorldMapVehicle worldMapVehicle = (WorldMapVehicle)obj;
 		// AutoDrive and Speed are stored only under Template or Both scope; this test must match
 		// Write's.
 		if( ( ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Template ) || ( ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Both ) )
         {
-            wORLD_MAP_VEHICLE.AutoDrive = reader.ReadBoolean();
-            wORLD_MAP_VEHICLE.Speed = reader.ReadSingle();
+            worldMapVehicle.AutoDrive = reader.ReadBoolean();
+            worldMapVehicle.Speed = reader.ReadSingle();
         }
         }
 
@@ -64,19 +64,19 @@ namespace ParisSerializer
         public override void Write(BinaryWriter writer, object obj, bool writeType)
         {
             base.Write(writer, obj, writeType);
-            WorldMapVehicle wORLD_MAP_VEHICLE = (WorldMapVehicle)obj;
+            WorldMapVehicle worldMapVehicle = (WorldMapVehicle)obj;
 		if( ( ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Template ) || ( ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Both ) )
         {
             // Order must stay bool then float, as Read expects.
-            writer.Write(wORLD_MAP_VEHICLE.AutoDrive);
-            writer.Write(wORLD_MAP_VEHICLE.Speed);
+            writer.Write(worldMapVehicle.AutoDrive);
+            writer.Write(worldMapVehicle.Speed);
         }
         }
 
         ///<summary> gathers the dependency of this read/writer </summary>
         public override List<string> GetDependencies(object obj)
         {
-            WorldMapVehicle wORLD_MAP_VEHICLE = (WorldMapVehicle)obj;
+            WorldMapVehicle worldMapVehicle = (WorldMapVehicle)obj;
             List<string> dependencies = base.GetDependencies(obj);
             // Lists this read/writer after the base entries so stored data can be checked against
             // it.

@@ -46,7 +46,7 @@ namespace ParisSerializer
             // Everything stored for this waypoint is read by the waypoint base; nothing of its own
             // follows.
             base.Read(reader, ref obj);
-            WorldMapVehicleTransitionWaypoint wORLD_MAP_VEHICLE_TRANSITION_WAYPOINT = (WorldMapVehicleTransitionWaypoint)obj;
+            WorldMapVehicleTransitionWaypoint worldMapVehicleTransitionWaypoint = (WorldMapVehicleTransitionWaypoint)obj;
 		}
 
         /// <summary> class instance will write data to writer. </summary>
@@ -59,13 +59,13 @@ namespace ParisSerializer
         {
             // Writes the base fields only, matching Read.
             base.Write(writer, obj, writeType);
-            WorldMapVehicleTransitionWaypoint wORLD_MAP_VEHICLE_TRANSITION_WAYPOINT = (WorldMapVehicleTransitionWaypoint)obj;
+            WorldMapVehicleTransitionWaypoint worldMapVehicleTransitionWaypoint = (WorldMapVehicleTransitionWaypoint)obj;
         }
 
         ///<summary> gathers the dependency of this read/writer </summary>
         public override List<string> GetDependencies(object obj)
         {
-            WorldMapVehicleTransitionWaypoint wORLD_MAP_VEHICLE_TRANSITION_WAYPOINT = (WorldMapVehicleTransitionWaypoint)obj;
+            WorldMapVehicleTransitionWaypoint worldMapVehicleTransitionWaypoint = (WorldMapVehicleTransitionWaypoint)obj;
             List<string> dependencies = base.GetDependencies(obj);
             // Lists this read/writer after the base entries so stored data can be checked against
             // it.
