@@ -22,7 +22,7 @@ namespace ParisSerializer {
 
 			Paris.Engine.Graphics.Animations.AnimationID derivedObj = (Paris.Engine.Graphics.Animations.AnimationID)obj;
 
-			((Paris.Engine.System.CollectionID)derivedObj).ID = reader.ReadString();
+			derivedObj.ID = reader.ReadString();
 						
 		}
 		
@@ -32,7 +32,7 @@ namespace ParisSerializer {
 			Paris.Engine.Graphics.Animations.AnimationID derivedObj = (Paris.Engine.Graphics.Animations.AnimationID)obj;
 
 			// A null ID is saved as "", so it loads back as an empty string.
-			writer.Write((((Paris.Engine.System.CollectionID)derivedObj).ID == null) ? "" : ((Paris.Engine.System.CollectionID)derivedObj).ID);
+			writer.Write((derivedObj.ID == null) ? "" : derivedObj.ID);
 						
 		}
 

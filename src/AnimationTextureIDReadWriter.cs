@@ -59,7 +59,7 @@ namespace ParisSerializer
             AnimationTextureID trueObj = (AnimationTextureID)obj;
 
             // A null ID is written as an empty string, so a read never sets ID to null.
-            writer.Write((string)trueObj.ID == null ? "" : trueObj.ID);
+            writer.Write(trueObj.ID == null ? "" : trueObj.ID);
         }
 
         public override List<string> GetDependencies(object obj)

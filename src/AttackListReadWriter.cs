@@ -38,8 +38,8 @@ namespace ParisSerializer
             {
                 // Each item goes through the content manager, so derived stats types such as melee
                 // or projectile come back as their own type.
-                var value1 =  (AttackStats)(object)BinaryContentManager.Singleton.Read(reader);
-                ((EditorList<AttackStats>)instance).Items.Add(value1);
+                var value1 =  (AttackStats)BinaryContentManager.Singleton.Read(reader);
+                instance.Items.Add(value1);
             }
         }
 
@@ -48,10 +48,10 @@ namespace ParisSerializer
             base.Write(writer, obj, writeType);
             AttackList instance = (AttackList)obj;
             // The count must be written before the items because Read sizes its loop from it.
-            writer.Write(((EditorList<AttackStats>)instance).Items.Count);
-            for (int i = 0; i < ((EditorList<AttackStats>)instance).Items.Count; i++)
+            writer.Write(instance.Items.Count);
+            for (int i = 0; i < instance.Items.Count; i++)
             {
-                BinaryContentManager.Singleton.Save(writer, ((EditorList<AttackStats>)instance).Items[i], null);
+                BinaryContentManager.Singleton.Save(writer, instance.Items[i], null);
             }
 
         }

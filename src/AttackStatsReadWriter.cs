@@ -41,9 +41,9 @@ namespace ParisSerializer
                 obj = new AttackStats();
             base.Read(reader, ref obj);
             AttackStats instance = obj as AttackStats;
-            instance.Anim = (string)reader.ReadString();
-            instance.AnimLoop = (string)reader.ReadString();
-            instance.AnimRecovery = (string)reader.ReadString();
+            instance.Anim = reader.ReadString();
+            instance.AnimLoop = reader.ReadString();
+            instance.AnimRecovery = reader.ReadString();
             instance.AttackerEffect = (AttackerEffectType)reader.ReadInt32();
             instance.AttackerHorizontalSpeedFactorOnHit = reader.ReadSingle();
             instance.AttackerVerticalImpulseOnHit = reader.ReadSingle();
@@ -69,20 +69,20 @@ namespace ParisSerializer
             instance.KnockdownGroundBounceFactor = reader.ReadSingle();
                 // Impulses are nested objects saved through the content manager, so the stream
                 // carries whatever that manager writes for each one.
-                instance.KnockdownGroundHorizontalBounceOverride =  (Impulse)(object)BinaryContentManager.Singleton.Read(reader);
-                instance.KnockdownGroundVerticalBounceOverride =  (Impulse)(object)BinaryContentManager.Singleton.Read(reader);
-                instance.KnockdownHorizontalImpulse =  (Impulse)(object)BinaryContentManager.Singleton.Read(reader);
-                instance.KnockdownVerticalImpulse =  (Impulse)(object)BinaryContentManager.Singleton.Read(reader);
+                instance.KnockdownGroundHorizontalBounceOverride =  (Impulse)BinaryContentManager.Singleton.Read(reader);
+                instance.KnockdownGroundVerticalBounceOverride =  (Impulse)BinaryContentManager.Singleton.Read(reader);
+                instance.KnockdownHorizontalImpulse =  (Impulse)BinaryContentManager.Singleton.Read(reader);
+                instance.KnockdownVerticalImpulse =  (Impulse)BinaryContentManager.Singleton.Read(reader);
             instance.KnockdownVerticalRepositionHeight = reader.ReadSingle();
             instance.MultiHitBossOnly = reader.ReadBoolean();
             // Stored as a 32-bit int, unlike the neighbouring float fields.
             instance.MultiHitCount = reader.ReadInt32();
             instance.MultiHitDelay = reader.ReadSingle();
             instance.MultiHitInfinite = reader.ReadBoolean();
-            instance.Name = (string)reader.ReadString();
-            instance.NextMovingAttackName = (string)reader.ReadString();
-            instance.NextStationaryAttackName = (string)reader.ReadString();
-                instance.PushbackImpulse =  (Impulse)(object)BinaryContentManager.Singleton.Read(reader);
+            instance.Name = reader.ReadString();
+            instance.NextMovingAttackName = reader.ReadString();
+            instance.NextStationaryAttackName = reader.ReadString();
+                instance.PushbackImpulse =  (Impulse)BinaryContentManager.Singleton.Read(reader);
         }
 
         public override void Write(System.IO.BinaryWriter writer, object obj, bool writeType)
@@ -90,9 +90,9 @@ namespace ParisSerializer
             base.Write(writer, obj, writeType);
             AttackStats instance = (AttackStats)obj;
             // Null strings are written as "", so null names load back as empty strings.
-            writer.Write(instance.Anim == null ? (string)"" : (string)instance.Anim);
-            writer.Write(instance.AnimLoop == null ? (string)"" : (string)instance.AnimLoop);
-            writer.Write(instance.AnimRecovery == null ? (string)"" : (string)instance.AnimRecovery);
+            writer.Write(instance.Anim == null ? "" : instance.Anim);
+            writer.Write(instance.AnimLoop == null ? "" : instance.AnimLoop);
+            writer.Write(instance.AnimRecovery == null ? "" : instance.AnimRecovery);
             writer.Write((int)instance.AttackerEffect);
             writer.Write(instance.AttackerHorizontalSpeedFactorOnHit);
             writer.Write(instance.AttackerVerticalImpulseOnHit);
@@ -125,9 +125,9 @@ namespace ParisSerializer
             writer.Write(instance.MultiHitCount);
             writer.Write(instance.MultiHitDelay);
             writer.Write(instance.MultiHitInfinite);
-            writer.Write(instance.Name == null ? (string)"" : (string)instance.Name);
-            writer.Write(instance.NextMovingAttackName == null ? (string)"" : (string)instance.NextMovingAttackName);
-            writer.Write(instance.NextStationaryAttackName == null ? (string)"" : (string)instance.NextStationaryAttackName);
+            writer.Write(instance.Name == null ? "" : instance.Name);
+            writer.Write(instance.NextMovingAttackName == null ? "" : instance.NextMovingAttackName);
+            writer.Write(instance.NextStationaryAttackName == null ? "" : instance.NextStationaryAttackName);
             BinaryContentManager.Singleton.Save(writer, instance.PushbackImpulse, null);
         }
 

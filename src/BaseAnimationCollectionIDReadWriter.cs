@@ -59,7 +59,7 @@ namespace ParisSerializer
 
             // A null ID is written as an empty string, so reading it back always gives a non-null
             // ID.
-            writer.Write((string)trueObj.ID == null ? "" : trueObj.ID);
+            writer.Write(trueObj.ID == null ? "" : trueObj.ID);
         }
 
         public override List<string> GetDependencies(object obj)

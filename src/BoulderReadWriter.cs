@@ -56,9 +56,9 @@ public override String LinkedClass()
 				ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Prefab)
 			{
 				instance.IgnorePlayfieldCollisions = reader.ReadBoolean();
-				// The sound id goes through BinaryContentManager. It must be saved in Write with
-				// the same SoundID cast.
-				instance.RollSoundLoop = (SoundID)(object)BinaryContentManager.Singleton.Read(reader);
+				// The sound id goes through BinaryContentManager. Write saves it through the
+				// manager too.
+				instance.RollSoundLoop = (SoundID)BinaryContentManager.Singleton.Read(reader);
 				instance.RollSoundRequireOnGround = reader.ReadBoolean();
 				instance.UseGravity = reader.ReadBoolean();
 			}
@@ -82,7 +82,7 @@ public override String LinkedClass()
 				ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Prefab)
 			{
 				writer.Write(instance.IgnorePlayfieldCollisions);
-				BinaryContentManager.Singleton.Save(writer, (SoundID)instance.RollSoundLoop);
+				BinaryContentManager.Singleton.Save(writer, instance.RollSoundLoop);
 				writer.Write(instance.RollSoundRequireOnGround);
 				writer.Write(instance.UseGravity);
 			}

@@ -42,7 +42,7 @@ namespace ParisSerializer
                 inst.InstanceDisableRepulseOnX = reader.ReadBoolean();
                 inst.InstanceDisableRepulseOnY = reader.ReadBoolean();
                 // A null PickupPath was written as "", so an empty path comes back here, not null.
-                inst.PickupPath = (String)reader.ReadString();
+                inst.PickupPath = reader.ReadString();
             }
 
             // Field order in this block is alphabetical by name and must stay identical to Write;
@@ -53,8 +53,8 @@ namespace ParisSerializer
                 // meaning of saved data.
                 inst.AttackEvent = (Paris.Game.Actor.Breakable.BreakableDeathState)reader.ReadInt32();
                 inst.AttackEvent2 = (Paris.Game.Actor.Breakable.BreakableDeathState)reader.ReadInt32();
-                inst.AttackOnDeath = (String)reader.ReadString();
-                inst.AttackOnDeath2 = (String)reader.ReadString();
+                inst.AttackOnDeath = reader.ReadString();
+                inst.AttackOnDeath2 = reader.ReadString();
                 inst.AttackOnDeathShoot = reader.ReadBoolean();
                 inst.AttackRadius = reader.ReadSingle();
                 // Vectors are stored as three floats, X, Y, Z, and rebuilt here.
@@ -126,7 +126,7 @@ namespace ParisSerializer
                 inst.PostDeathAnimation = (Paris.Engine.Graphics.Animations.AnimationID)Paris.Engine.BinaryContentManager.Singleton.Read(reader);
                 inst.PostDeathAnimationDuration = reader.ReadSingle();
                 inst.PostDeathFXInheritFlip = reader.ReadBoolean();
-                inst.PostDeathFXPath = (String)reader.ReadString();
+                inst.PostDeathFXPath = reader.ReadString();
                 inst.PostDeathResetToIdle = reader.ReadBoolean();
                 inst.PostDeathSound = (Paris.Engine.Audio.SoundID)Paris.Engine.BinaryContentManager.Singleton.Read(reader);
                 inst.PreDeathAnimation = (Paris.Engine.Graphics.Animations.AnimationID)Paris.Engine.BinaryContentManager.Singleton.Read(reader);

@@ -253,11 +253,11 @@ namespace ParisSerializer
             {
                 // Null is written as an empty string, because BinaryWriter.Write(string) throws on
                 // null.
-                writer.Write((string)trueObj.BackgroundAnimPath == null ? "" : trueObj.BackgroundAnimPath);
+                writer.Write(trueObj.BackgroundAnimPath == null ? "" : trueObj.BackgroundAnimPath);
                 BinaryContentManager.Singleton.Save(writer,
-                    (object)trueObj.BackgroundSelectedAnim);
+                    trueObj.BackgroundSelectedAnim);
                 BinaryContentManager.Singleton.Save(writer,
-                    (object)trueObj.BackgroundUnselectedAnim);
+                    trueObj.BackgroundUnselectedAnim);
                 // Writes X, Y, Width and Height in the same order that Read rebuilds the
                 // rectangle.
                 writer.Write((int)trueObj.CarouselBounds.X);
@@ -273,9 +273,9 @@ namespace ParisSerializer
                 writer.Write((bool)trueObj.IsHorizontal);
                 writer.Write((float)trueObj.MovementSpeed);
                 BinaryContentManager.Singleton.Save(writer,
-                    (object)trueObj.MoveSound);
+                    trueObj.MoveSound);
                 writer.Write((int)trueObj.NumberOfItemsToSimulate);
-                writer.Write((string)trueObj.OverlayAnimPath == null ? "" : trueObj.OverlayAnimPath);
+                writer.Write(trueObj.OverlayAnimPath == null ? "" : trueObj.OverlayAnimPath);
                 writer.Write((float)trueObj.OverlayOffset.X);
                 writer.Write((float)trueObj.OverlayOffset.Y);
                 // Each color channel is written as one byte, in the order R, G, B, A, which Read
@@ -311,9 +311,9 @@ namespace ParisSerializer
                 writer.Write((byte)trueObj.OverlayTextColor2.B);
                 writer.Write((byte)trueObj.OverlayTextColor2.A);
                 BinaryContentManager.Singleton.Save(writer,
-                    (object)trueObj.OverlayTextFont1);
+                    trueObj.OverlayTextFont1);
                 BinaryContentManager.Singleton.Save(writer,
-                    (object)trueObj.OverlayTextFont2);
+                    trueObj.OverlayTextFont2);
                 writer.Write((float)trueObj.OverlayTextOffset1.X);
                 writer.Write((float)trueObj.OverlayTextOffset1.Y);
                 writer.Write((float)trueObj.OverlayTextOffset2.X);

@@ -33,8 +33,8 @@ namespace ParisSerializer
                 obj = new ChallengeInfo();
             base.Read(reader, ref obj);
             ChallengeInfo instance = obj as ChallengeInfo;
-            instance.ChallengeItemName1 = (string)reader.ReadString();
-            instance.ChallengeItemName2 = (string)reader.ReadString();
+            instance.ChallengeItemName1 = reader.ReadString();
+            instance.ChallengeItemName2 = reader.ReadString();
             instance.Count = reader.ReadInt32();
             // The Guid is stored as its string form; a string that does not parse makes the Guid
             // constructor throw.
@@ -46,8 +46,8 @@ namespace ParisSerializer
         {
             base.Write(writer, obj, writeType);
             ChallengeInfo instance = (ChallengeInfo)obj;
-            writer.Write(instance.ChallengeItemName1 == null ? (string)"" : (string)instance.ChallengeItemName1);
-            writer.Write(instance.ChallengeItemName2 == null ? (string)"" : (string)instance.ChallengeItemName2);
+            writer.Write(instance.ChallengeItemName1 == null ? "" : instance.ChallengeItemName1);
+            writer.Write(instance.ChallengeItemName2 == null ? "" : instance.ChallengeItemName2);
             writer.Write(instance.Count);
             // ToString() uses the default format, which the Guid string constructor accepts when
             // reading it back.

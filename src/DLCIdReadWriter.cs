@@ -30,7 +30,7 @@ namespace ParisSerializer
                 obj = new DLCId();
             base.Read(reader, ref obj);
             DLCId instance = obj as DLCId;
-            ((CollectionID)instance).ID = (string)reader.ReadString();
+            instance.ID = reader.ReadString();
         }
 
         public override void Write(System.IO.BinaryWriter writer, object obj, bool writeType)
@@ -38,7 +38,7 @@ namespace ParisSerializer
             base.Write(writer, obj, writeType);
             DLCId instance = (DLCId)obj;
             // A null ID is written as "" and loads back as an empty id.
-            writer.Write(((CollectionID)instance).ID == null ? (string)"" : (string)((CollectionID)instance).ID);
+            writer.Write(instance.ID == null ? "" : instance.ID);
         }
 
         public override List<string> GetDependencies(object obj)

@@ -68,21 +68,21 @@ public override String LinkedClass()
 				instance.JumpToPositionAngleVertical = reader.ReadSingle();
 				instance.JumpToPositionSpeed = reader.ReadSingle();
 				// Animation ids go through BinaryContentManager, not through a plain primitive
-				// read. The matching Save call in Write has to use the same cast type, or the
+				// read. The matching Save call in Write has to save the same type, or the
 				// stream goes out of step.
-				instance.PostWalkInDownwardsAnimation = (AnimationID)(object)BinaryContentManager.Singleton.Read(reader);
-				instance.RunInAnimOverride = (AnimationID)(object)BinaryContentManager.Singleton.Read(reader);
+				instance.PostWalkInDownwardsAnimation = (AnimationID)BinaryContentManager.Singleton.Read(reader);
+				instance.RunInAnimOverride = (AnimationID)BinaryContentManager.Singleton.Read(reader);
 				instance.RunInDistanceInstance = reader.ReadSingle();
 				instance.RunInOffscreenDistance = reader.ReadSingle();
 				instance.RunInUseWalkSpeed = reader.ReadBoolean();
-				instance.RunInWaitAnimOverride = (AnimationID)(object)BinaryContentManager.Singleton.Read(reader);
+				instance.RunInWaitAnimOverride = (AnimationID)BinaryContentManager.Singleton.Read(reader);
 				instance.RunInWaitTime = reader.ReadSingle();
-				instance.SpawnAnimation = (AnimationID)(object)BinaryContentManager.Singleton.Read(reader);
-				instance.SpawnInstanceRenderPriority = (RenderPriorityID)(object)BinaryContentManager.Singleton.Read(reader);
+				instance.SpawnAnimation = (AnimationID)BinaryContentManager.Singleton.Read(reader);
+				instance.SpawnInstanceRenderPriority = (RenderPriorityID)BinaryContentManager.Singleton.Read(reader);
 				// Enums are stored as Int32. If their members are renumbered, values in saved
 				// files will map to different members.
-				instance.Strategy = (EnemySpawn.SpawnStrategy)(Int32)reader.ReadInt32();
-				instance.Trigger = (EnemySpawn.SpawnTrigger)(Int32)reader.ReadInt32();
+				instance.Strategy = (EnemySpawn.SpawnStrategy)reader.ReadInt32();
+				instance.Trigger = (EnemySpawn.SpawnTrigger)reader.ReadInt32();
 				instance.WaitAndWalkInDownwardsDistance = reader.ReadSingle();
 			}
 			// In Default scope both blocks are present, with the Level block before the Prefab
@@ -90,30 +90,30 @@ public override String LinkedClass()
 			if (ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Default ||
 				ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Prefab)
 			{
-				instance.AppearAnimation = (AnimationID)(object)BinaryContentManager.Singleton.Read(reader);
+				instance.AppearAnimation = (AnimationID)BinaryContentManager.Singleton.Read(reader);
 				// A Range is stored as two floats in Min, Max order. This reader does not check
 				// that Min is no greater than Max.
 				Single AttackCooldownMinAfterBuzz_Min = reader.ReadSingle();
 				Single AttackCooldownMinAfterBuzz_Max = reader.ReadSingle();
 				instance.AttackCooldownMinAfterBuzz = new Range(AttackCooldownMinAfterBuzz_Min, AttackCooldownMinAfterBuzz_Max);
-				instance.BlockEndAnim = (AnimationID)(object)BinaryContentManager.Singleton.Read(reader);
+				instance.BlockEndAnim = (AnimationID)BinaryContentManager.Singleton.Read(reader);
 				// A DifficultyFloat is stored as three floats in Easy, Normal, Hard order, which
 				// is the order its constructor takes.
 				Single BlockingWaitToFaceDuration_Easy = reader.ReadSingle();
 				Single BlockingWaitToFaceDuration_Normal = reader.ReadSingle();
 				Single BlockingWaitToFaceDuration_Hard = reader.ReadSingle();
 				instance.BlockingWaitToFaceDuration = new DifficultyFloat(BlockingWaitToFaceDuration_Easy, BlockingWaitToFaceDuration_Normal, BlockingWaitToFaceDuration_Hard);
-				instance.BlockLoopAnim = (AnimationID)(object)BinaryContentManager.Singleton.Read(reader);
-				instance.BlockStartAnim = (AnimationID)(object)BinaryContentManager.Singleton.Read(reader);
+				instance.BlockLoopAnim = (AnimationID)BinaryContentManager.Singleton.Read(reader);
+				instance.BlockStartAnim = (AnimationID)BinaryContentManager.Singleton.Read(reader);
 				instance.CanAcquireGrabSlot = reader.ReadBoolean();
 				instance.CounterAttackChance = reader.ReadSingle();
-				instance.DeathAnim = (AnimationID)(object)BinaryContentManager.Singleton.Read(reader);
+				instance.DeathAnim = (AnimationID)BinaryContentManager.Singleton.Read(reader);
 				Single DistanceCheckTime_Min = reader.ReadSingle();
 				Single DistanceCheckTime_Max = reader.ReadSingle();
 				instance.DistanceCheckTime = new Range(DistanceCheckTime_Min, DistanceCheckTime_Max);
-				instance.GrabAnim = (AnimationID)(object)BinaryContentManager.Singleton.Read(reader);
+				instance.GrabAnim = (AnimationID)BinaryContentManager.Singleton.Read(reader);
 				instance.GrabDuration = reader.ReadSingle();
-				instance.GrabOverlayAnim = (AnimationID)(object)BinaryContentManager.Singleton.Read(reader);
+				instance.GrabOverlayAnim = (AnimationID)BinaryContentManager.Singleton.Read(reader);
 				Single GrabOverlayOffset_X = reader.ReadSingle();
 				Single GrabOverlayOffset_Y = reader.ReadSingle();
 				Single GrabOverlayOffset_Z = reader.ReadSingle();
@@ -123,20 +123,20 @@ public override String LinkedClass()
 				instance.GroundPoundInitialSpeed = reader.ReadSingle();
 				instance.GroundPoundMaxSpeed = reader.ReadSingle();
 				instance.JumpKickChance = reader.ReadSingle();
-				instance.JumpKickHorizontalImpulse = (Impulse)(object)BinaryContentManager.Singleton.Read(reader);
+				instance.JumpKickHorizontalImpulse = (Impulse)BinaryContentManager.Singleton.Read(reader);
 				instance.JumpKickVerticalSpeed = reader.ReadSingle();
-				instance.JumpThroughJumpAnimation = (AnimationID)(object)BinaryContentManager.Singleton.Read(reader);
-				instance.JumpThroughLandAnimation = (AnimationID)(object)BinaryContentManager.Singleton.Read(reader);
+				instance.JumpThroughJumpAnimation = (AnimationID)BinaryContentManager.Singleton.Read(reader);
+				instance.JumpThroughLandAnimation = (AnimationID)BinaryContentManager.Singleton.Read(reader);
 				instance.MaxConsecutiveAttacks = reader.ReadInt32();
 				Single OpportunityAttackChance_Easy = reader.ReadSingle();
 				Single OpportunityAttackChance_Normal = reader.ReadSingle();
 				Single OpportunityAttackChance_Hard = reader.ReadSingle();
 				instance.OpportunityAttackChance = new DifficultyFloat(OpportunityAttackChance_Easy, OpportunityAttackChance_Normal, OpportunityAttackChance_Hard);
-				instance.RetreatHorizontalImpulse = (Impulse)(object)BinaryContentManager.Singleton.Read(reader);
+				instance.RetreatHorizontalImpulse = (Impulse)BinaryContentManager.Singleton.Read(reader);
 				instance.RetreatVerticalSpeed = reader.ReadSingle();
 				instance.RunInDistance = reader.ReadSingle();
 				instance.RunInJumpKickDistance = reader.ReadSingle();
-				instance.SpecificBehavior = (EnemySpawn.SpecificBehaviorType)(Int32)reader.ReadInt32();
+				instance.SpecificBehavior = (EnemySpawn.SpecificBehaviorType)reader.ReadInt32();
 				instance.WeightAttack = reader.ReadInt32();
 				instance.WeightGrab = reader.ReadInt32();
 			}
@@ -160,15 +160,15 @@ public override String LinkedClass()
 				writer.Write(instance.JumpToPositionAngleHorizontal);
 				writer.Write(instance.JumpToPositionAngleVertical);
 				writer.Write(instance.JumpToPositionSpeed);
-				BinaryContentManager.Singleton.Save(writer, (AnimationID)instance.PostWalkInDownwardsAnimation);
-				BinaryContentManager.Singleton.Save(writer, (AnimationID)instance.RunInAnimOverride);
+				BinaryContentManager.Singleton.Save(writer, instance.PostWalkInDownwardsAnimation);
+				BinaryContentManager.Singleton.Save(writer, instance.RunInAnimOverride);
 				writer.Write(instance.RunInDistanceInstance);
 				writer.Write(instance.RunInOffscreenDistance);
 				writer.Write(instance.RunInUseWalkSpeed);
-				BinaryContentManager.Singleton.Save(writer, (AnimationID)instance.RunInWaitAnimOverride);
+				BinaryContentManager.Singleton.Save(writer, instance.RunInWaitAnimOverride);
 				writer.Write(instance.RunInWaitTime);
-				BinaryContentManager.Singleton.Save(writer, (AnimationID)instance.SpawnAnimation);
-				BinaryContentManager.Singleton.Save(writer, (RenderPriorityID)instance.SpawnInstanceRenderPriority);
+				BinaryContentManager.Singleton.Save(writer, instance.SpawnAnimation);
+				BinaryContentManager.Singleton.Save(writer, instance.SpawnInstanceRenderPriority);
 				writer.Write((Int32)instance.Strategy);
 				writer.Write((Int32)instance.Trigger);
 				writer.Write(instance.WaitAndWalkInDownwardsDistance);
@@ -176,23 +176,23 @@ public override String LinkedClass()
 			if (ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Default ||
 				ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Prefab)
 			{
-				BinaryContentManager.Singleton.Save(writer, (AnimationID)instance.AppearAnimation);
+				BinaryContentManager.Singleton.Save(writer, instance.AppearAnimation);
 				writer.Write(instance.AttackCooldownMinAfterBuzz.Min);
 				writer.Write(instance.AttackCooldownMinAfterBuzz.Max);
-				BinaryContentManager.Singleton.Save(writer, (AnimationID)instance.BlockEndAnim);
+				BinaryContentManager.Singleton.Save(writer, instance.BlockEndAnim);
 				writer.Write(instance.BlockingWaitToFaceDuration.Easy);
 				writer.Write(instance.BlockingWaitToFaceDuration.Normal);
 				writer.Write(instance.BlockingWaitToFaceDuration.Hard);
-				BinaryContentManager.Singleton.Save(writer, (AnimationID)instance.BlockLoopAnim);
-				BinaryContentManager.Singleton.Save(writer, (AnimationID)instance.BlockStartAnim);
+				BinaryContentManager.Singleton.Save(writer, instance.BlockLoopAnim);
+				BinaryContentManager.Singleton.Save(writer, instance.BlockStartAnim);
 				writer.Write(instance.CanAcquireGrabSlot);
 				writer.Write(instance.CounterAttackChance);
-				BinaryContentManager.Singleton.Save(writer, (AnimationID)instance.DeathAnim);
+				BinaryContentManager.Singleton.Save(writer, instance.DeathAnim);
 				writer.Write(instance.DistanceCheckTime.Min);
 				writer.Write(instance.DistanceCheckTime.Max);
-				BinaryContentManager.Singleton.Save(writer, (AnimationID)instance.GrabAnim);
+				BinaryContentManager.Singleton.Save(writer, instance.GrabAnim);
 				writer.Write(instance.GrabDuration);
-				BinaryContentManager.Singleton.Save(writer, (AnimationID)instance.GrabOverlayAnim);
+				BinaryContentManager.Singleton.Save(writer, instance.GrabOverlayAnim);
 				writer.Write(instance.GrabOverlayOffset.X);
 				writer.Write(instance.GrabOverlayOffset.Y);
 				writer.Write(instance.GrabOverlayOffset.Z);
@@ -201,15 +201,15 @@ public override String LinkedClass()
 				writer.Write(instance.GroundPoundInitialSpeed);
 				writer.Write(instance.GroundPoundMaxSpeed);
 				writer.Write(instance.JumpKickChance);
-				BinaryContentManager.Singleton.Save(writer, (Impulse)instance.JumpKickHorizontalImpulse);
+				BinaryContentManager.Singleton.Save(writer, instance.JumpKickHorizontalImpulse);
 				writer.Write(instance.JumpKickVerticalSpeed);
-				BinaryContentManager.Singleton.Save(writer, (AnimationID)instance.JumpThroughJumpAnimation);
-				BinaryContentManager.Singleton.Save(writer, (AnimationID)instance.JumpThroughLandAnimation);
+				BinaryContentManager.Singleton.Save(writer, instance.JumpThroughJumpAnimation);
+				BinaryContentManager.Singleton.Save(writer, instance.JumpThroughLandAnimation);
 				writer.Write(instance.MaxConsecutiveAttacks);
 				writer.Write(instance.OpportunityAttackChance.Easy);
 				writer.Write(instance.OpportunityAttackChance.Normal);
 				writer.Write(instance.OpportunityAttackChance.Hard);
-				BinaryContentManager.Singleton.Save(writer, (Impulse)instance.RetreatHorizontalImpulse);
+				BinaryContentManager.Singleton.Save(writer, instance.RetreatHorizontalImpulse);
 				writer.Write(instance.RetreatVerticalSpeed);
 				writer.Write(instance.RunInDistance);
 				writer.Write(instance.RunInJumpKickDistance);

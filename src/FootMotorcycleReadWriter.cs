@@ -76,7 +76,7 @@ public override String LinkedClass()
 				Single DustFXOffset_Y = reader.ReadSingle();
 				Single DustFXOffset_Z = reader.ReadSingle();
 				instance.DustFXOffset = new Vector3(DustFXOffset_X, DustFXOffset_Y, DustFXOffset_Z);
-				instance.ExplodeSound = (SoundID)(object)BinaryContentManager.Singleton.Read(reader);
+				instance.ExplodeSound = (SoundID)BinaryContentManager.Singleton.Read(reader);
 				instance.ExplosionRadius = reader.ReadSingle();
 				// These strings may come back as "" where the saved value was null, because Write
 				// replaced null with "".
@@ -87,8 +87,8 @@ public override String LinkedClass()
 				Single RiderSpawnOffset_Y = reader.ReadSingle();
 				Single RiderSpawnOffset_Z = reader.ReadSingle();
 				instance.RiderSpawnOffset = new Vector3(RiderSpawnOffset_X, RiderSpawnOffset_Y, RiderSpawnOffset_Z);
-				instance.RollSoundLoop = (SoundID)(object)BinaryContentManager.Singleton.Read(reader);
-				instance.SlideAnim = (AnimationID)(object)BinaryContentManager.Singleton.Read(reader);
+				instance.RollSoundLoop = (SoundID)BinaryContentManager.Singleton.Read(reader);
+				instance.SlideAnim = (AnimationID)BinaryContentManager.Singleton.Read(reader);
 				instance.SlidingDeceleration = reader.ReadSingle();
 				instance.WheelieDustFXPath = reader.ReadString();
 			}
@@ -127,7 +127,7 @@ public override String LinkedClass()
 				writer.Write(instance.DustFXOffset.X);
 				writer.Write(instance.DustFXOffset.Y);
 				writer.Write(instance.DustFXOffset.Z);
-				BinaryContentManager.Singleton.Save(writer, (SoundID)instance.ExplodeSound);
+				BinaryContentManager.Singleton.Save(writer, instance.ExplodeSound);
 				writer.Write(instance.ExplosionRadius);
 				// Each null string becomes "", because BinaryWriter rejects null.
 				writer.Write(instance.RiderPath == null ? "" : instance.RiderPath);
@@ -136,8 +136,8 @@ public override String LinkedClass()
 				writer.Write(instance.RiderSpawnOffset.X);
 				writer.Write(instance.RiderSpawnOffset.Y);
 				writer.Write(instance.RiderSpawnOffset.Z);
-				BinaryContentManager.Singleton.Save(writer, (SoundID)instance.RollSoundLoop);
-				BinaryContentManager.Singleton.Save(writer, (AnimationID)instance.SlideAnim);
+				BinaryContentManager.Singleton.Save(writer, instance.RollSoundLoop);
+				BinaryContentManager.Singleton.Save(writer, instance.SlideAnim);
 				writer.Write(instance.SlidingDeceleration);
 				writer.Write(instance.WheelieDustFXPath == null ? "" : instance.WheelieDustFXPath);
 			}

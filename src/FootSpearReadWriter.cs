@@ -48,9 +48,9 @@ namespace ParisSerializer
             {
                 // The value is boxed to object so the manager can serialize it. The order must
                 // match the Read calls: displacement, dizzy duration, sound, then distance.
-                Paris.Engine.BinaryContentManager.Singleton.Save(writer, (System.Object)data.ChargeBounceDisplacement);
+                Paris.Engine.BinaryContentManager.Singleton.Save(writer, data.ChargeBounceDisplacement);
                 writer.Write(data.ChargeBounceDizzyDuration);
-                Paris.Engine.BinaryContentManager.Singleton.Save(writer, (System.Object)data.ChargeBounceSound);
+                Paris.Engine.BinaryContentManager.Singleton.Save(writer, data.ChargeBounceSound);
                 writer.Write(data.ChargeMinimumDistance);
             }
         }

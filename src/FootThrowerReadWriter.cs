@@ -72,12 +72,12 @@ namespace ParisSerializer
             }
             if (Paris.Engine.ParisObject.SerializingScope == Paris.Engine.GameObjectAttributes.PropertyScope.Basic || Paris.Engine.ParisObject.SerializingScope == Paris.Engine.GameObjectAttributes.PropertyScope.Complete)
             {
-                Paris.Engine.BinaryContentManager.Singleton.Save(writer, (System.Object)data.IdleHoldAnim);
-                Paris.Engine.BinaryContentManager.Singleton.Save(writer, (System.Object)data.RunHoldAnim);
+                Paris.Engine.BinaryContentManager.Singleton.Save(writer, data.IdleHoldAnim);
+                Paris.Engine.BinaryContentManager.Singleton.Save(writer, data.RunHoldAnim);
                 writer.Write(data.ThrowHorizontalSpeed);
                 writer.Write(data.ThrowRange);
                 writer.Write(data.ThrowVerticalSpeed);
-                Paris.Engine.BinaryContentManager.Singleton.Save(writer, (System.Object)data.WalkHoldAnim);
+                Paris.Engine.BinaryContentManager.Singleton.Save(writer, data.WalkHoldAnim);
             }
         }
         public override List<string> GetDependencies(System.Object obj)

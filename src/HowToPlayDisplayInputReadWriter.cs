@@ -45,14 +45,14 @@ namespace ParisSerializer
 
                 // The read order, Delay, four action indices, HoldDuration and WaitUntilHurt, must
                 // mirror Write field for field.
-                methodSetResult.Delay                         = (System.Single)reader.ReadSingle();
+                methodSetResult.Delay                         = reader.ReadSingle();
                 // The four indices are stored raw, with no range check on either side.
-                methodSetResult.DisplayedActionIndex          = (System.Int32)reader.ReadInt32();
-                methodSetResult.DisplayedActionIndex2         = (System.Int32)reader.ReadInt32();
-                methodSetResult.DisplayedActionIndex3         = (System.Int32)reader.ReadInt32();
-                methodSetResult.DisplayedActionIndex4         = (System.Int32)reader.ReadInt32();
-                methodSetResult.HoldDuration                  = (System.Single)reader.ReadSingle();
-                methodSetResult.WaitUntilHurt                 = (System.Boolean)reader.ReadBoolean();
+                methodSetResult.DisplayedActionIndex          = reader.ReadInt32();
+                methodSetResult.DisplayedActionIndex2         = reader.ReadInt32();
+                methodSetResult.DisplayedActionIndex3         = reader.ReadInt32();
+                methodSetResult.DisplayedActionIndex4         = reader.ReadInt32();
+                methodSetResult.HoldDuration                  = reader.ReadSingle();
+                methodSetResult.WaitUntilHurt                 = reader.ReadBoolean();
         }
         public override void Write(
             System.IO.BinaryWriter writer,

@@ -44,22 +44,22 @@ namespace ParisSerializer
 
                 // The read order must mirror Write exactly; strings are length-prefixed, so a
                 // misordered read shifts every field that follows.
-                methodSetResult.PlayerIndex                   = (System.Int32)reader.ReadInt32();
+                methodSetResult.PlayerIndex                   = reader.ReadInt32();
                 // Null input action and target name strings round-trip as empty strings, never as
                 // null.
-                methodSetResult.PlayerInputAction             = (System.String)reader.ReadString();
-                methodSetResult.PlayerInputDelay              = (System.Single)reader.ReadSingle();
-                methodSetResult.PlayerInputHoldDuration       = (System.Single)reader.ReadSingle();
-                methodSetResult.PlayerMovementDelay           = (System.Single)reader.ReadSingle();
-                methodSetResult.PlayerMovementStopOnGrab      = (System.Boolean)reader.ReadBoolean();
-                methodSetResult.PlayerMovementStoppingDistance = (System.Single)reader.ReadSingle();
-                methodSetResult.PlayerMovementTargetName      = (System.String)reader.ReadString();
+                methodSetResult.PlayerInputAction             = reader.ReadString();
+                methodSetResult.PlayerInputDelay              = reader.ReadSingle();
+                methodSetResult.PlayerInputHoldDuration       = reader.ReadSingle();
+                methodSetResult.PlayerMovementDelay           = reader.ReadSingle();
+                methodSetResult.PlayerMovementStopOnGrab      = reader.ReadBoolean();
+                methodSetResult.PlayerMovementStoppingDistance = reader.ReadSingle();
+                methodSetResult.PlayerMovementTargetName      = reader.ReadString();
                 // Type is stored as the Int32 value of EventType, so renumbering the enum changes
                 // the meaning of saved events.
                 methodSetResult.Type                          = (Paris.Game.Menu.HowToPlayEvent.EventType)reader.ReadInt32();
-                methodSetResult.WaitDramaticPauseDuration     = (System.Single)reader.ReadSingle();
-                methodSetResult.WaitDuration                  = (System.Single)reader.ReadSingle();
-                methodSetResult.WaitUntilHurt                 = (System.Boolean)reader.ReadBoolean();
+                methodSetResult.WaitDramaticPauseDuration     = reader.ReadSingle();
+                methodSetResult.WaitDuration                  = reader.ReadSingle();
+                methodSetResult.WaitUntilHurt                 = reader.ReadBoolean();
         }
         public override void Write(
             System.IO.BinaryWriter writer,

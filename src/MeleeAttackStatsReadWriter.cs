@@ -34,12 +34,12 @@ namespace ParisSerializer
             base.Read(reader, ref obj);
             MeleeAttackStats instance = obj as MeleeAttackStats;
                 // Displacement is a nested impulse object read back through the content manager.
-                instance.Displacement =  (Impulse)(object)BinaryContentManager.Singleton.Read(reader);
+                instance.Displacement =  (Impulse)BinaryContentManager.Singleton.Read(reader);
             instance.DisplacementStopOnImpact = reader.ReadBoolean();
             instance.HomingLength = reader.ReadSingle();
             instance.HomingRadius = reader.ReadSingle();
             instance.KeepCurrentSpeedDuringAntic = reader.ReadBoolean();
-            instance.ProjectileAttackName = (string)reader.ReadString();
+            instance.ProjectileAttackName = reader.ReadString();
         }
 
         public override void Write(System.IO.BinaryWriter writer, object obj, bool writeType)
@@ -53,7 +53,7 @@ namespace ParisSerializer
             writer.Write(instance.KeepCurrentSpeedDuringAntic);
             // A null projectile name is written as "" so the string slot always exists in the
             // stream.
-            writer.Write(instance.ProjectileAttackName == null ? (string)"" : (string)instance.ProjectileAttackName);
+            writer.Write(instance.ProjectileAttackName == null ? "" : instance.ProjectileAttackName);
         }
 
         public override List<string> GetDependencies(object obj)

@@ -41,7 +41,7 @@ namespace ParisSerializer
 			base.EndRead(reader, ref obj);
 			MenuObject menuObjectObject = (MenuObject)obj;
 			
-			((ParisObject)menuObjectObject).EndRead(reader);
+			menuObjectObject.EndRead(reader);
 		}
 		
 		public override void Write(BinaryWriter writer, object obj, bool writeType)

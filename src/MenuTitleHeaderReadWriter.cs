@@ -56,44 +56,44 @@ namespace ParisSerializer
                 byte aA;
                 // Each color takes four bytes in R, G, B, A order, the same order Write emits
                 // them; opaque white, for example, is FF FF FF FF.
-                aR = (System.Byte)reader.ReadByte();
-                aG = (System.Byte)reader.ReadByte();
-                aB = (System.Byte)reader.ReadByte();
-                aA = (System.Byte)reader.ReadByte();
+                aR = reader.ReadByte();
+                aG = reader.ReadByte();
+                aB = reader.ReadByte();
+                aA = reader.ReadByte();
                 methodSetResult.InnerOutlineColor             = new Microsoft.Xna.Framework.Color((System.Int32)aR, (System.Int32)aG, (System.Int32)aB, (System.Int32)aA);
                 byte bR;
                 byte bG;
                 byte bB;
                 byte bA;
-                bR = (System.Byte)reader.ReadByte();
-                bG = (System.Byte)reader.ReadByte();
-                bB = (System.Byte)reader.ReadByte();
-                bA = (System.Byte)reader.ReadByte();
+                bR = reader.ReadByte();
+                bG = reader.ReadByte();
+                bB = reader.ReadByte();
+                bA = reader.ReadByte();
                 methodSetResult.OuterOutlineColor             = new Microsoft.Xna.Framework.Color((System.Int32)bR, (System.Int32)bG, (System.Int32)bB, (System.Int32)bA);
                 // Scale sits between the outline colors and the text colors; it must keep that
                 // position in both methods.
-                methodSetResult.Scale                         = (System.Single)reader.ReadSingle();
+                methodSetResult.Scale                         = reader.ReadSingle();
                 byte cR;
                 byte cG;
                 byte cB;
                 byte cA;
-                cR = (System.Byte)reader.ReadByte();
-                cG = (System.Byte)reader.ReadByte();
-                cB = (System.Byte)reader.ReadByte();
-                cA = (System.Byte)reader.ReadByte();
+                cR = reader.ReadByte();
+                cG = reader.ReadByte();
+                cB = reader.ReadByte();
+                cA = reader.ReadByte();
                 methodSetResult.TextColor                     = new Microsoft.Xna.Framework.Color((System.Int32)cR, (System.Int32)cG, (System.Int32)cB, (System.Int32)cA);
                 byte dR;
                 byte dG;
                 byte dB;
                 byte dA;
-                dR = (System.Byte)reader.ReadByte();
-                dG = (System.Byte)reader.ReadByte();
-                dB = (System.Byte)reader.ReadByte();
-                dA = (System.Byte)reader.ReadByte();
+                dR = reader.ReadByte();
+                dG = reader.ReadByte();
+                dB = reader.ReadByte();
+                dA = reader.ReadByte();
                 methodSetResult.TextColor2                    = new Microsoft.Xna.Framework.Color((System.Int32)dR, (System.Int32)dG, (System.Int32)dB, (System.Int32)dA);
                 // Title is read back from the string ID that Write obtains by converting the LocID
                 // to CollectionID.
-                methodSetResult.Title                         = new Paris.Engine.System.Localisation.LocID((System.String)reader.ReadString());
+                methodSetResult.Title                         = new Paris.Engine.System.Localisation.LocID(reader.ReadString());
                 float dX;
                 float dY;
                 dX = (System.Single)reader.ReadSingle();
@@ -101,8 +101,8 @@ namespace ParisSerializer
                 // TitleOffset is two singles, X then Y, 8 bytes in all.
                 methodSetResult.TitleOffset                   = new Microsoft.Xna.Framework.Vector2((System.Single)dX, (System.Single)dY);
                 // A null TitleOverride is written as an empty string, so it reads back empty.
-                methodSetResult.TitleOverride                 = (System.String)reader.ReadString();
-                methodSetResult.UseRenderTarget               = (System.Boolean)reader.ReadBoolean();
+                methodSetResult.TitleOverride                 = reader.ReadString();
+                methodSetResult.UseRenderTarget               = reader.ReadBoolean();
             }
         }
         public override void Write(
@@ -139,7 +139,7 @@ namespace ParisSerializer
                 writer.Write(CastObject.TextColor2.A);
                 // Title is saved through its CollectionID ID string, which Read then wraps in a
                 // new LocID.
-                writer.Write(((CollectionID)CastObject.Title).ID);
+                writer.Write(CastObject.Title.ID);
                 writer.Write(CastObject.TitleOffset.X);
                 writer.Write(CastObject.TitleOffset.Y);
                 writer.Write(CastObject.TitleOverride != null ? CastObject.TitleOverride :"");

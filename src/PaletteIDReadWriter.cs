@@ -58,7 +58,7 @@ namespace ParisSerializer
             PaletteID trueObj = (PaletteID)obj;
 
             // A null ID is written as an empty string, so a read never gives a null ID.
-            writer.Write((string)trueObj.ID == null ? "" : trueObj.ID);
+            writer.Write(trueObj.ID == null ? "" : trueObj.ID);
         }
 
         public override List<string> GetDependencies(object obj)

@@ -42,7 +42,7 @@ namespace ParisSerializer
 
             PlayVoiceOverOnCharacterFromList methodSetResult = (PlayVoiceOverOnCharacterFromList)obj;
 
-                methodSetResult.NeedsToBeAlive                = (System.Boolean)reader.ReadBoolean();
+                methodSetResult.NeedsToBeAlive                = reader.ReadBoolean();
             {
                 // The count is an Int32 written before the items; a count of zero reads no
                 // entries.

@@ -45,10 +45,10 @@ namespace ParisSerializer
                 // These three reads must stay in the same order as the writes in Write, or every
                 // later field is misread.
                 methodSetResult.Character                     = (Paris.Game.Data.CharacterID)BinaryContentManager.Singleton.Read(reader);
-                methodSetResult.NeedsToBeAlive                = (System.Boolean)reader.ReadBoolean();
+                methodSetResult.NeedsToBeAlive                = reader.ReadBoolean();
                 // A null VO never survives a round trip; it is written as an empty string and
                 // reads back as one.
-                methodSetResult.VO                            = (System.String)reader.ReadString();
+                methodSetResult.VO                            = reader.ReadString();
         }
         public override void Write(
             System.IO.BinaryWriter writer,

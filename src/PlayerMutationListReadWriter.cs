@@ -50,7 +50,7 @@ namespace ParisSerializer
                 // each element carries the content manager's own framing and is cast back to
                 // PlayerMutationInfo.
                 Paris.Game.Data.PlayerMutationInfo itemitemsItem = (Paris.Game.Data.PlayerMutationInfo)BinaryContentManager.Singleton.Read(reader);
-                ((Paris.Engine.Data.EditorList<Paris.Game.Data.PlayerMutationInfo>)actualObj).Items.Add(itemitemsItem);
+                actualObj.Items.Add(itemitemsItem);
             }
         }
 

@@ -36,8 +36,8 @@ namespace ParisSerializer
             for (int i = 0; i < count1; i++)
             {
                 // Loaded items are appended, keeping any entries the instance already held.
-                var value1 =  (PowerLevelStats)(object)BinaryContentManager.Singleton.Read(reader);
-                ((EditorList<PowerLevelStats>)instance).Items.Add(value1);
+                var value1 =  (PowerLevelStats)BinaryContentManager.Singleton.Read(reader);
+                instance.Items.Add(value1);
             }
         }
 
@@ -46,10 +46,10 @@ namespace ParisSerializer
             base.Write(writer, obj, writeType);
             PowerLevelList instance = (PowerLevelList)obj;
             // The count is written first so the reader knows how many items to expect.
-            writer.Write(((EditorList<PowerLevelStats>)instance).Items.Count);
-            for (int i = 0; i < ((EditorList<PowerLevelStats>)instance).Items.Count; i++)
+            writer.Write(instance.Items.Count);
+            for (int i = 0; i < instance.Items.Count; i++)
             {
-                BinaryContentManager.Singleton.Save(writer, ((EditorList<PowerLevelStats>)instance).Items[i], null);
+                BinaryContentManager.Singleton.Save(writer, instance.Items[i], null);
             }
 
         }

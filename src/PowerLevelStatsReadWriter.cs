@@ -52,7 +52,7 @@ namespace ParisSerializer
             writer.Write(stats.PowerLevel);
             writer.Write(stats.ScoreCost);
             writer.Write((int)stats.Type);
-            writer.Write(((CollectionID)stats.Unlocks).ID);
+            writer.Write(stats.Unlocks.ID);
         }
 
         public override List<string> GetDependencies(object obj)

@@ -39,7 +39,7 @@ namespace ParisSerializer
             instance.CanHurtOwner = reader.ReadBoolean();
             instance.IsProjectileDirFromMaxSpeed = reader.ReadBoolean();
             instance.MaxSpeed = new Vector3(reader.ReadSingle(),reader.ReadSingle(),reader.ReadSingle());
-            instance.ProjectilePath = (string)reader.ReadString();
+            instance.ProjectilePath = reader.ReadString();
             // Pool size is a 32-bit int between the path string and the Speed vector.
             instance.ProjectilePoolSize = reader.ReadInt32();
             instance.Speed = new Vector3(reader.ReadSingle(),reader.ReadSingle(),reader.ReadSingle());
@@ -58,7 +58,7 @@ namespace ParisSerializer
             writer.Write(instance.MaxSpeed.X);
             writer.Write(instance.MaxSpeed.Y);
             writer.Write(instance.MaxSpeed.Z);
-            writer.Write(instance.ProjectilePath == null ? (string)"" : (string)instance.ProjectilePath);
+            writer.Write(instance.ProjectilePath == null ? "" : instance.ProjectilePath);
             writer.Write(instance.ProjectilePoolSize);
             writer.Write(instance.Speed.X);
             writer.Write(instance.Speed.Y);

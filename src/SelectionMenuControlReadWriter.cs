@@ -50,13 +50,13 @@ namespace ParisSerializer
 				selectionMenuControlObject.Case = (Paris.Engine.Menu.TextCase)reader.ReadInt32();
 				selectionMenuControlObject.Centered = reader.ReadBoolean();
 				// Sound and animation IDs go through BinaryContentManager, which picks their own
-				// reader, rather than being written inline; the object cast unboxes the returned
+				// reader, rather than being written inline; the cast unboxes the returned
 				// value.
-				selectionMenuControlObject.ConfirmSound = (Paris.Engine.Audio.SoundID)(object)BinaryContentManager.Singleton.Read(reader);
+				selectionMenuControlObject.ConfirmSound = (Paris.Engine.Audio.SoundID)BinaryContentManager.Singleton.Read(reader);
 				// CursorAnim (string) and CursorAnimID (through the manager) are stored
 				// separately, each in its own slot.
 				selectionMenuControlObject.CursorAnim = reader.ReadString();
-				selectionMenuControlObject.CursorAnimID = (Paris.Engine.Graphics.Animations.AnimationID)(object)BinaryContentManager.Singleton.Read(reader);
+				selectionMenuControlObject.CursorAnimID = (Paris.Engine.Graphics.Animations.AnimationID)BinaryContentManager.Singleton.Read(reader);
 				byte CursorColorR = reader.ReadByte();
 				byte CursorColorG = reader.ReadByte();
 				byte CursorColorB = reader.ReadByte();
@@ -72,9 +72,9 @@ namespace ParisSerializer
 				selectionMenuControlObject.MaxShownItems = reader.ReadInt32();
 				// MoveSound sits between MaxShownItems and OffCursorAnim here and in Write; keep
 				// that position.
-				selectionMenuControlObject.MoveSound = (Paris.Engine.Audio.SoundID)(object)BinaryContentManager.Singleton.Read(reader);
+				selectionMenuControlObject.MoveSound = (Paris.Engine.Audio.SoundID)BinaryContentManager.Singleton.Read(reader);
 				selectionMenuControlObject.OffCursorAnim = reader.ReadString();
-				selectionMenuControlObject.OffCursorAnimID = (Paris.Engine.Graphics.Animations.AnimationID)(object)BinaryContentManager.Singleton.Read(reader);
+				selectionMenuControlObject.OffCursorAnimID = (Paris.Engine.Graphics.Animations.AnimationID)BinaryContentManager.Singleton.Read(reader);
 				byte OffCursorColorR = reader.ReadByte();
 				byte OffCursorColorG = reader.ReadByte();
 				byte OffCursorColorB = reader.ReadByte();

@@ -101,16 +101,16 @@ namespace ParisSerializer
                 // Writes the fields in the same order Read consumes them: anim, offset, anim,
                 // offset, path, flag.
                 BinaryContentManager.Singleton.Save(writer,
-                    (object)trueObj.ArrowLeftUpAnim);
+                    trueObj.ArrowLeftUpAnim);
                 writer.Write((float)trueObj.ArrowLeftUpOffset.X);
                 writer.Write((float)trueObj.ArrowLeftUpOffset.Y);
                 BinaryContentManager.Singleton.Save(writer,
-                    (object)trueObj.ArrowRightDownAnim);
+                    trueObj.ArrowRightDownAnim);
                 writer.Write((float)trueObj.ArrowRightDownOffset.X);
                 writer.Write((float)trueObj.ArrowRightDownOffset.Y);
                 // Null is written as an empty string, because BinaryWriter.Write(string) throws on
                 // null.
-                writer.Write((string)trueObj.ArrowsAnimPath == null ? "" : trueObj.ArrowsAnimPath);
+                writer.Write(trueObj.ArrowsAnimPath == null ? "" : trueObj.ArrowsAnimPath);
                 writer.Write((bool)trueObj.IsHorizontal);
             }
         }

@@ -39,8 +39,8 @@ namespace ParisSerializer
             {
                 // Items are appended to Items, so entries already present in a reused instance
                 // stay ahead of the loaded ones.
-                var value1 =  (SurvivalPowerLevelStats)(object)BinaryContentManager.Singleton.Read(reader);
-                ((EditorList<SurvivalPowerLevelStats>)instance).Items.Add(value1);
+                var value1 =  (SurvivalPowerLevelStats)BinaryContentManager.Singleton.Read(reader);
+                instance.Items.Add(value1);
             }
         }
 
@@ -49,10 +49,10 @@ namespace ParisSerializer
             base.Write(writer, obj, writeType);
             SurvivalPowerLevelList instance = (SurvivalPowerLevelList)obj;
             // Written before the items because Read relies on it to know how many to read.
-            writer.Write(((EditorList<SurvivalPowerLevelStats>)instance).Items.Count);
-            for (int i = 0; i < ((EditorList<SurvivalPowerLevelStats>)instance).Items.Count; i++)
+            writer.Write(instance.Items.Count);
+            for (int i = 0; i < instance.Items.Count; i++)
             {
-                BinaryContentManager.Singleton.Save(writer, ((EditorList<SurvivalPowerLevelStats>)instance).Items[i], null);
+                BinaryContentManager.Singleton.Save(writer, instance.Items[i], null);
             }
 
         }

@@ -48,7 +48,7 @@ namespace ParisSerializer
             writer.Write((int)stats.Type);
             // Unlocks is written as the ID string of its CollectionID form and read back by
             // wrapping that string in a new LocID.
-            writer.Write(((CollectionID)stats.Unlocks).ID);
+            writer.Write(stats.Unlocks.ID);
         }
 
         public override List<string> GetDependencies(object obj)

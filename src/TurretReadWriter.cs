@@ -39,10 +39,10 @@ namespace ParisSerializer
             {
                 // Strings are length-prefixed; null was written as an empty string, so reading
                 // gives "" rather than null.
-                inst.Attack = (String)reader.ReadString();
+                inst.Attack = reader.ReadString();
                 inst.AttackDelay = reader.ReadSingle();
                 inst.AttackFXDuration = reader.ReadSingle();
-                inst.AttackFXPath = (String)reader.ReadString();
+                inst.AttackFXPath = reader.ReadString();
                 inst.AttackInitialDelay = reader.ReadSingle();
                 inst.PostAttackAnimation = (Paris.Engine.Graphics.Animations.AnimationID)Paris.Engine.BinaryContentManager.Singleton.Read(reader);
                 inst.PreAttackAnimation = (Paris.Engine.Graphics.Animations.AnimationID)Paris.Engine.BinaryContentManager.Singleton.Read(reader);

@@ -42,7 +42,7 @@ public override void Read(BinaryReader reader, ref object obj)
     {
         // Stored as a 32-bit integer and cast back with no range check; an unknown value becomes
         // an undefined enum member.
-        Target.VehicleStartingType = (global::Paris.Game.VehicleType) (int)reader.ReadInt32();
+        Target.VehicleStartingType = (global::Paris.Game.VehicleType)reader.ReadInt32();
     }
 }	
 

@@ -97,7 +97,7 @@ namespace ParisSerializer
                 for (int i = 0; i < trueObj.Waypoints.Count; i++)
                 {
                     BinaryContentManager.Singleton.Save(writer,
-                         (object)trueObj.Waypoints[i]);
+                         trueObj.Waypoints[i]);
                 }
                 //waypoint ends here
             }

@@ -50,8 +50,8 @@ namespace ParisSerializer
                 methodSetResult.InvalidSelection              = (Paris.Engine.Graphics.Animations.AnimationID)BinaryContentManager.Singleton.Read(reader);
                 // A null OptionsAnim is written as an empty string, so it reads back empty, not
                 // null.
-                methodSetResult.OptionsAnim                   = (System.String)reader.ReadString();
-                methodSetResult.Radius                        = (System.Int32)reader.ReadInt32();
+                methodSetResult.OptionsAnim                   = reader.ReadString();
+                methodSetResult.Radius                        = reader.ReadInt32();
             }
         }
         public override void Write(

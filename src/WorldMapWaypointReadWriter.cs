@@ -33,15 +33,15 @@ namespace ParisSerializer
             if (ParisObject.SerializingScope == PropertyScope.Both || ParisObject.SerializingScope == PropertyScope.Editor)
                 {
                     instance.IsOnDimensionX = reader.ReadBoolean();
-                    instance.Marker1AnimationSet = (string)reader.ReadString();
+                    instance.Marker1AnimationSet = reader.ReadString();
                     // Arguments are evaluated left to right, so X is read before Y, matching the
                     // write order.
                     instance.Marker1Offset = new Vector2(reader.ReadSingle(),reader.ReadSingle());
-                    instance.Marker2AnimationSet = (string)reader.ReadString();
+                    instance.Marker2AnimationSet = reader.ReadString();
                     instance.Marker2Offset = new Vector2(reader.ReadSingle(),reader.ReadSingle());
-                    instance.Marker3AnimationSet = (string)reader.ReadString();
+                    instance.Marker3AnimationSet = reader.ReadString();
                     instance.Marker3Offset = new Vector2(reader.ReadSingle(),reader.ReadSingle());
-                    instance.Marker4AnimationSet = (string)reader.ReadString();
+                    instance.Marker4AnimationSet = reader.ReadString();
                     instance.Marker4Offset = new Vector2(reader.ReadSingle(),reader.ReadSingle());
                     instance.ShowEditorTextures = reader.ReadBoolean();
                     // Enum values are stored as their int value; renumbering UnlockType would
@@ -64,16 +64,16 @@ namespace ParisSerializer
                 writer.Write(instance.IsOnDimensionX);
                 // A null marker name is written as an empty string, so after a round trip it loads
                 // as "" rather than null.
-                writer.Write(instance.Marker1AnimationSet == null ? (string)"" : (string)instance.Marker1AnimationSet);
+                writer.Write(instance.Marker1AnimationSet == null ? "" : instance.Marker1AnimationSet);
                 writer.Write(instance.Marker1Offset.X);
                 writer.Write(instance.Marker1Offset.Y);
-                writer.Write(instance.Marker2AnimationSet == null ? (string)"" : (string)instance.Marker2AnimationSet);
+                writer.Write(instance.Marker2AnimationSet == null ? "" : instance.Marker2AnimationSet);
                 writer.Write(instance.Marker2Offset.X);
                 writer.Write(instance.Marker2Offset.Y);
-                writer.Write(instance.Marker3AnimationSet == null ? (string)"" : (string)instance.Marker3AnimationSet);
+                writer.Write(instance.Marker3AnimationSet == null ? "" : instance.Marker3AnimationSet);
                 writer.Write(instance.Marker3Offset.X);
                 writer.Write(instance.Marker3Offset.Y);
-                writer.Write(instance.Marker4AnimationSet == null ? (string)"" : (string)instance.Marker4AnimationSet);
+                writer.Write(instance.Marker4AnimationSet == null ? "" : instance.Marker4AnimationSet);
                 writer.Write(instance.Marker4Offset.X);
                 writer.Write(instance.Marker4Offset.Y);
                 writer.Write(instance.ShowEditorTextures);
