@@ -29,7 +29,7 @@ namespace ParisSerializer
             // Base pickup fields must be consumed first so these reads start at the right offset.
             base.Read(reader, ref obj);
             BoxPickup newObj = (BoxPickup)obj;
-            if(ParisObject.SerializingScope == (GameObjectAttributes.PropertyScope)2 || ParisObject.SerializingScope == (GameObjectAttributes.PropertyScope)1)
+            if(ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.All || ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Class)
             {
                 // The radius is read first, before the animation ids, in the same order Write
                 // saves them.
@@ -45,7 +45,7 @@ namespace ParisSerializer
         {
             base.Write(writer, obj, writeType);
             BoxPickup newObj = (BoxPickup)obj;
-            if(ParisObject.SerializingScope == (GameObjectAttributes.PropertyScope)2 || ParisObject.SerializingScope == (GameObjectAttributes.PropertyScope)1)
+            if(ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.All || ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Class)
             {
                 writer.Write(newObj.OpenBoxDetectionRadius);
                 BinaryContentManager.Singleton.Save(writer, newObj.OpenedIdleAnim, null);

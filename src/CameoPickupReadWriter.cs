@@ -29,7 +29,7 @@ namespace ParisSerializer
             }
             base.Read(reader, ref obj);
             CameoPickup newObj = (CameoPickup)obj;
-            if(ParisObject.SerializingScope == (GameObjectAttributes.PropertyScope)2 || ParisObject.SerializingScope == (GameObjectAttributes.PropertyScope)1)
+            if(ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.All || ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Class)
             {
                 // The enum is stored as its int value, so reordering or renumbering CameoType
                 // changes the meaning of saved content.
@@ -48,7 +48,7 @@ namespace ParisSerializer
         {
             base.Write(writer, obj, writeType);
             CameoPickup newObj = (CameoPickup)obj;
-            if(ParisObject.SerializingScope == (GameObjectAttributes.PropertyScope)2 || ParisObject.SerializingScope == (GameObjectAttributes.PropertyScope)1)
+            if(ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.All || ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Class)
             {
                 writer.Write((int)newObj.CameoPickupType);
                 writer.Write(newObj.HasShadow);

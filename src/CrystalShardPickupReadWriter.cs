@@ -27,13 +27,13 @@ namespace ParisSerializer
             }
             base.Read(reader, ref obj);
             CrystalShardPickup newObj = (CrystalShardPickup)obj;
-            if(ParisObject.SerializingScope == (GameObjectAttributes.PropertyScope)2 || ParisObject.SerializingScope == (GameObjectAttributes.PropertyScope)0)
+            if(ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.All || ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Instance)
             {
                 // The only field in the scope 0 block; with scope 2 it comes before the scope 1
                 // fields.
                 newObj.InitialUpwardSpeed = reader.ReadSingle();
             }
-            if(ParisObject.SerializingScope == (GameObjectAttributes.PropertyScope)2 || ParisObject.SerializingScope == (GameObjectAttributes.PropertyScope)1)
+            if(ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.All || ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Class)
             {
                 // Stored as a float, not an int, so the reader must use ReadSingle to stay
                 // aligned.
@@ -47,11 +47,11 @@ namespace ParisSerializer
         {
             base.Write(writer, obj, writeType);
             CrystalShardPickup newObj = (CrystalShardPickup)obj;
-            if(ParisObject.SerializingScope == (GameObjectAttributes.PropertyScope)2 || ParisObject.SerializingScope == (GameObjectAttributes.PropertyScope)0)
+            if(ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.All || ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Instance)
             {
                 writer.Write(newObj.InitialUpwardSpeed);
             }
-            if(ParisObject.SerializingScope == (GameObjectAttributes.PropertyScope)2 || ParisObject.SerializingScope == (GameObjectAttributes.PropertyScope)1)
+            if(ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.All || ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Class)
             {
                 writer.Write(newObj.BounceCountMax);
                 writer.Write(newObj.HasShadow);

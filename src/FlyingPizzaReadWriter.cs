@@ -29,7 +29,7 @@ namespace ParisSerializer
             }
             base.Read(reader, ref obj);
             FlyingPizza newObj = (FlyingPizza)obj;
-            if(ParisObject.SerializingScope == (GameObjectAttributes.PropertyScope)2 || ParisObject.SerializingScope == (GameObjectAttributes.PropertyScope)1)
+            if(ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.All || ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Class)
             {
                 newObj.FlyHeight = reader.ReadSingle();
                 newObj.HasShadow = reader.ReadBoolean();
@@ -43,7 +43,7 @@ namespace ParisSerializer
         {
             base.Write(writer, obj, writeType);
             FlyingPizza newObj = (FlyingPizza)obj;
-            if(ParisObject.SerializingScope == (GameObjectAttributes.PropertyScope)2 || ParisObject.SerializingScope == (GameObjectAttributes.PropertyScope)1)
+            if(ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.All || ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Class)
             {
                 writer.Write(newObj.FlyHeight);
                 writer.Write(newObj.HasShadow);

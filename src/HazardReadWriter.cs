@@ -35,11 +35,11 @@ namespace ParisSerializer
             Hazard newObj = (Hazard)obj;
             // Scope 2 takes both blocks; scope 0 takes only this one field and scope 1 only the
             // larger block, so one stream never mixes layouts unless both sides used scope 2.
-            if(ParisObject.SerializingScope == (GameObjectAttributes.PropertyScope)2 || ParisObject.SerializingScope == (GameObjectAttributes.PropertyScope)0)
+            if(ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.All || ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Instance)
             {
                 newObj.BlockWaveCompletionNonAutoScroll = reader.ReadBoolean();
             }
-            if(ParisObject.SerializingScope == (GameObjectAttributes.PropertyScope)2 || ParisObject.SerializingScope == (GameObjectAttributes.PropertyScope)1)
+            if(ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.All || ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Class)
             {
                 // Ids go through the content manager rather than a raw integer, so their byte size
                 // depends on how that manager saved them.
@@ -91,11 +91,11 @@ namespace ParisSerializer
         {
             base.Write(writer, obj, writeType);
             Hazard newObj = (Hazard)obj;
-            if(ParisObject.SerializingScope == (GameObjectAttributes.PropertyScope)2 || ParisObject.SerializingScope == (GameObjectAttributes.PropertyScope)0)
+            if(ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.All || ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Instance)
             {
                 writer.Write(newObj.BlockWaveCompletionNonAutoScroll);
             }
-            if(ParisObject.SerializingScope == (GameObjectAttributes.PropertyScope)2 || ParisObject.SerializingScope == (GameObjectAttributes.PropertyScope)1)
+            if(ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.All || ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Class)
             {
                 BinaryContentManager.Singleton.Save(writer, newObj.ActiveAnimation, null);
                 // A null path is stored as an empty string, so after a load it comes back as ""

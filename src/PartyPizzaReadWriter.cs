@@ -30,7 +30,7 @@ namespace ParisSerializer
             }
             base.Read(reader, ref obj);
             PartyPizza newObj = (PartyPizza)obj;
-            if(ParisObject.SerializingScope == (GameObjectAttributes.PropertyScope)2 || ParisObject.SerializingScope == (GameObjectAttributes.PropertyScope)1)
+            if(ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.All || ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Class)
             {
                 newObj.PartyHealAmount = reader.ReadInt32();
                 newObj.PartyOpenedIdleAnim = (Paris.Engine.Graphics.Animations.AnimationID)BinaryContentManager.Singleton.Read(reader);
@@ -55,7 +55,7 @@ namespace ParisSerializer
         {
             base.Write(writer, obj, writeType);
             PartyPizza newObj = (PartyPizza)obj;
-            if(ParisObject.SerializingScope == (GameObjectAttributes.PropertyScope)2 || ParisObject.SerializingScope == (GameObjectAttributes.PropertyScope)1)
+            if(ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.All || ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Class)
             {
                 writer.Write(newObj.PartyHealAmount);
                 BinaryContentManager.Singleton.Save(writer, newObj.PartyOpenedIdleAnim, null);

@@ -28,7 +28,7 @@ namespace ParisSerializer
             // first.
             base.Read(reader, ref obj);
             ScorePickup newObj = (ScorePickup)obj;
-            if(ParisObject.SerializingScope == (GameObjectAttributes.PropertyScope)2 || ParisObject.SerializingScope == (GameObjectAttributes.PropertyScope)1)
+            if(ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.All || ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Class)
             {
                 newObj.ScoreReward = reader.ReadInt32();
             }
@@ -37,7 +37,7 @@ namespace ParisSerializer
         {
             base.Write(writer, obj, writeType);
             ScorePickup newObj = (ScorePickup)obj;
-            if(ParisObject.SerializingScope == (GameObjectAttributes.PropertyScope)2 || ParisObject.SerializingScope == (GameObjectAttributes.PropertyScope)1)
+            if(ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.All || ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Class)
             {
                 writer.Write(newObj.ScoreReward);
             }

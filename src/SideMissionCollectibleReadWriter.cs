@@ -28,13 +28,13 @@ namespace ParisSerializer
             }
             base.Read(reader, ref obj);
             SideMissionCollectible newObj = (SideMissionCollectible)obj;
-            if(ParisObject.SerializingScope == (GameObjectAttributes.PropertyScope)2 || ParisObject.SerializingScope == (GameObjectAttributes.PropertyScope)0)
+            if(ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.All || ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Instance)
             {
                 // With scope 2 this sound id precedes the scope 1 block, so the two blocks cannot
                 // be swapped without breaking saved content.
                 newObj.VoiceOverOnPickup = (Paris.Engine.Audio.SoundID)BinaryContentManager.Singleton.Read(reader);
             }
-            if(ParisObject.SerializingScope == (GameObjectAttributes.PropertyScope)2 || ParisObject.SerializingScope == (GameObjectAttributes.PropertyScope)1)
+            if(ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.All || ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Class)
             {
                 // Stored as the enum's int value.
                 newObj.CollectibleType = (SideMissionCollectible.SideMissionCollectibleType)reader.ReadInt32();
@@ -50,11 +50,11 @@ namespace ParisSerializer
         {
             base.Write(writer, obj, writeType);
             SideMissionCollectible newObj = (SideMissionCollectible)obj;
-            if(ParisObject.SerializingScope == (GameObjectAttributes.PropertyScope)2 || ParisObject.SerializingScope == (GameObjectAttributes.PropertyScope)0)
+            if(ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.All || ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Instance)
             {
                 BinaryContentManager.Singleton.Save(writer, newObj.VoiceOverOnPickup, null);
             }
-            if(ParisObject.SerializingScope == (GameObjectAttributes.PropertyScope)2 || ParisObject.SerializingScope == (GameObjectAttributes.PropertyScope)1)
+            if(ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.All || ParisObject.SerializingScope == GameObjectAttributes.PropertyScope.Class)
             {
                 writer.Write((int)newObj.CollectibleType);
                 BinaryContentManager.Singleton.Save(writer, newObj.IdleAnim, null);
