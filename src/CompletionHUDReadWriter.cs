@@ -40,7 +40,7 @@ namespace ParisSerializer
 
             base.Read(reader, ref obj);
 
-            CompletionHUD methodSetResult = (CompletionHUD)obj;
+            CompletionHUD completionHUD = (CompletionHUD)obj;
         }
         public override void Write(
             System.IO.BinaryWriter writer,

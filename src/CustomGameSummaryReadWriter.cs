@@ -39,7 +39,7 @@ namespace ParisSerializer
 
             base.Read(reader, ref obj);
 
-            CustomGameSummary methodSetResult = (CustomGameSummary)obj;
+            CustomGameSummary customGameSummary = (CustomGameSummary)obj;
         }
         public override void Write(
             System.IO.BinaryWriter writer,

@@ -44,7 +44,7 @@ namespace ParisSerializer
 
             base.Read(reader, ref obj);
 
-            DoLevelCompleteActionCutsceneAction methodSetResult = (DoLevelCompleteActionCutsceneAction)obj;
+            DoLevelCompleteActionCutsceneAction doLevelCompleteActionCutsceneAction = (DoLevelCompleteActionCutsceneAction)obj;
         }
         public override void Write(
             System.IO.BinaryWriter writer,

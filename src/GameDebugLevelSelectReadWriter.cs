@@ -40,7 +40,7 @@ namespace ParisSerializer
 
             base.Read(reader, ref obj);
 
-            GameDebugLevelSelect methodSetResult = (GameDebugLevelSelect)obj;
+            GameDebugLevelSelect gameDebugLevelSelect = (GameDebugLevelSelect)obj;
         }
         public override void Write(
             System.IO.BinaryWriter writer,

@@ -41,7 +41,7 @@ namespace ParisSerializer
 
             base.Read(reader, ref obj);
 
-            GameDebugSaveGameEditor methodSetResult = (GameDebugSaveGameEditor)obj;
+            GameDebugSaveGameEditor gameDebugSaveGameEditor = (GameDebugSaveGameEditor)obj;
         }
         public override void Write(
             System.IO.BinaryWriter writer,

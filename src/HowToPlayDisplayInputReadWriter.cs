@@ -41,18 +41,18 @@ namespace ParisSerializer
 
             base.Read(reader, ref obj);
 
-            HowToPlayDisplayInput methodSetResult = (HowToPlayDisplayInput)obj;
+            HowToPlayDisplayInput howToPlayDisplayInput = (HowToPlayDisplayInput)obj;
 
                 // The read order, Delay, four action indices, HoldDuration and WaitUntilHurt, must
                 // mirror Write field for field.
-                methodSetResult.Delay                         = reader.ReadSingle();
+                howToPlayDisplayInput.Delay                         = reader.ReadSingle();
                 // The four indices are stored raw, with no range check on either side.
-                methodSetResult.DisplayedActionIndex          = reader.ReadInt32();
-                methodSetResult.DisplayedActionIndex2         = reader.ReadInt32();
-                methodSetResult.DisplayedActionIndex3         = reader.ReadInt32();
-                methodSetResult.DisplayedActionIndex4         = reader.ReadInt32();
-                methodSetResult.HoldDuration                  = reader.ReadSingle();
-                methodSetResult.WaitUntilHurt                 = reader.ReadBoolean();
+                howToPlayDisplayInput.DisplayedActionIndex          = reader.ReadInt32();
+                howToPlayDisplayInput.DisplayedActionIndex2         = reader.ReadInt32();
+                howToPlayDisplayInput.DisplayedActionIndex3         = reader.ReadInt32();
+                howToPlayDisplayInput.DisplayedActionIndex4         = reader.ReadInt32();
+                howToPlayDisplayInput.HoldDuration                  = reader.ReadSingle();
+                howToPlayDisplayInput.WaitUntilHurt                 = reader.ReadBoolean();
         }
         public override void Write(
             System.IO.BinaryWriter writer,

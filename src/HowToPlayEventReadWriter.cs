@@ -40,26 +40,26 @@ namespace ParisSerializer
 
             base.Read(reader, ref obj);
 
-            HowToPlayEvent methodSetResult = (HowToPlayEvent)obj;
+            HowToPlayEvent howToPlayEvent = (HowToPlayEvent)obj;
 
                 // The read order must mirror Write exactly; strings are length-prefixed, so a
                 // misordered read shifts every field that follows.
-                methodSetResult.PlayerIndex                   = reader.ReadInt32();
+                howToPlayEvent.PlayerIndex                   = reader.ReadInt32();
                 // Null input action and target name strings round-trip as empty strings, never as
                 // null.
-                methodSetResult.PlayerInputAction             = reader.ReadString();
-                methodSetResult.PlayerInputDelay              = reader.ReadSingle();
-                methodSetResult.PlayerInputHoldDuration       = reader.ReadSingle();
-                methodSetResult.PlayerMovementDelay           = reader.ReadSingle();
-                methodSetResult.PlayerMovementStopOnGrab      = reader.ReadBoolean();
-                methodSetResult.PlayerMovementStoppingDistance = reader.ReadSingle();
-                methodSetResult.PlayerMovementTargetName      = reader.ReadString();
+                howToPlayEvent.PlayerInputAction             = reader.ReadString();
+                howToPlayEvent.PlayerInputDelay              = reader.ReadSingle();
+                howToPlayEvent.PlayerInputHoldDuration       = reader.ReadSingle();
+                howToPlayEvent.PlayerMovementDelay           = reader.ReadSingle();
+                howToPlayEvent.PlayerMovementStopOnGrab      = reader.ReadBoolean();
+                howToPlayEvent.PlayerMovementStoppingDistance = reader.ReadSingle();
+                howToPlayEvent.PlayerMovementTargetName      = reader.ReadString();
                 // Type is stored as the Int32 value of EventType, so renumbering the enum changes
                 // the meaning of saved events.
-                methodSetResult.Type                          = (Paris.Game.Menu.HowToPlayEvent.EventType)reader.ReadInt32();
-                methodSetResult.WaitDramaticPauseDuration     = reader.ReadSingle();
-                methodSetResult.WaitDuration                  = reader.ReadSingle();
-                methodSetResult.WaitUntilHurt                 = reader.ReadBoolean();
+                howToPlayEvent.Type                          = (Paris.Game.Menu.HowToPlayEvent.EventType)reader.ReadInt32();
+                howToPlayEvent.WaitDramaticPauseDuration     = reader.ReadSingle();
+                howToPlayEvent.WaitDuration                  = reader.ReadSingle();
+                howToPlayEvent.WaitUntilHurt                 = reader.ReadBoolean();
         }
         public override void Write(
             System.IO.BinaryWriter writer,

@@ -40,7 +40,7 @@ namespace ParisSerializer
 
             base.Read(reader, ref obj);
 
-            HowToPlay methodSetResult = (HowToPlay)obj;
+            HowToPlay howToPlay = (HowToPlay)obj;
         }
         public override void Write(
             System.IO.BinaryWriter writer,

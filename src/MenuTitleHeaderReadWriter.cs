@@ -40,7 +40,7 @@ namespace ParisSerializer
 
             base.Read(reader, ref obj);
 
-            MenuTitleHeader methodSetResult = (MenuTitleHeader)obj;
+            MenuTitleHeader menuTitleHeader = (MenuTitleHeader)obj;
 
             // This scope test must match the one in Write exactly, or the byte positions of every
             // later field go out of step.
@@ -49,7 +49,7 @@ namespace ParisSerializer
             {
                 // Alignment is stored as an Int32 of its enum value, so renumbering the enum
                 // changes the meaning of saved data.
-                methodSetResult.Alignment                     = (Paris.Engine.Graphics.Renderer.Alignment)reader.ReadInt32();
+                menuTitleHeader.Alignment                     = (Paris.Engine.Graphics.Renderer.Alignment)reader.ReadInt32();
                 byte aR;
                 byte aG;
                 byte aB;
@@ -60,7 +60,7 @@ namespace ParisSerializer
                 aG = reader.ReadByte();
                 aB = reader.ReadByte();
                 aA = reader.ReadByte();
-                methodSetResult.InnerOutlineColor             = new Microsoft.Xna.Framework.Color((System.Int32)aR, (System.Int32)aG, (System.Int32)aB, (System.Int32)aA);
+                menuTitleHeader.InnerOutlineColor             = new Microsoft.Xna.Framework.Color((System.Int32)aR, (System.Int32)aG, (System.Int32)aB, (System.Int32)aA);
                 byte bR;
                 byte bG;
                 byte bB;
@@ -69,10 +69,10 @@ namespace ParisSerializer
                 bG = reader.ReadByte();
                 bB = reader.ReadByte();
                 bA = reader.ReadByte();
-                methodSetResult.OuterOutlineColor             = new Microsoft.Xna.Framework.Color((System.Int32)bR, (System.Int32)bG, (System.Int32)bB, (System.Int32)bA);
+                menuTitleHeader.OuterOutlineColor             = new Microsoft.Xna.Framework.Color((System.Int32)bR, (System.Int32)bG, (System.Int32)bB, (System.Int32)bA);
                 // Scale sits between the outline colors and the text colors; it must keep that
                 // position in both methods.
-                methodSetResult.Scale                         = reader.ReadSingle();
+                menuTitleHeader.Scale                         = reader.ReadSingle();
                 byte cR;
                 byte cG;
                 byte cB;
@@ -81,7 +81,7 @@ namespace ParisSerializer
                 cG = reader.ReadByte();
                 cB = reader.ReadByte();
                 cA = reader.ReadByte();
-                methodSetResult.TextColor                     = new Microsoft.Xna.Framework.Color((System.Int32)cR, (System.Int32)cG, (System.Int32)cB, (System.Int32)cA);
+                menuTitleHeader.TextColor                     = new Microsoft.Xna.Framework.Color((System.Int32)cR, (System.Int32)cG, (System.Int32)cB, (System.Int32)cA);
                 byte dR;
                 byte dG;
                 byte dB;
@@ -90,19 +90,19 @@ namespace ParisSerializer
                 dG = reader.ReadByte();
                 dB = reader.ReadByte();
                 dA = reader.ReadByte();
-                methodSetResult.TextColor2                    = new Microsoft.Xna.Framework.Color((System.Int32)dR, (System.Int32)dG, (System.Int32)dB, (System.Int32)dA);
+                menuTitleHeader.TextColor2                    = new Microsoft.Xna.Framework.Color((System.Int32)dR, (System.Int32)dG, (System.Int32)dB, (System.Int32)dA);
                 // Title is read back from the string ID that Write obtains by converting the LocID
                 // to CollectionID.
-                methodSetResult.Title                         = new Paris.Engine.System.Localisation.LocID(reader.ReadString());
+                menuTitleHeader.Title                         = new Paris.Engine.System.Localisation.LocID(reader.ReadString());
                 float dX;
                 float dY;
                 dX = (System.Single)reader.ReadSingle();
                 dY = (System.Single)reader.ReadSingle();
                 // TitleOffset is two singles, X then Y, 8 bytes in all.
-                methodSetResult.TitleOffset                   = new Microsoft.Xna.Framework.Vector2((System.Single)dX, (System.Single)dY);
+                menuTitleHeader.TitleOffset                   = new Microsoft.Xna.Framework.Vector2((System.Single)dX, (System.Single)dY);
                 // A null TitleOverride is written as an empty string, so it reads back empty.
-                methodSetResult.TitleOverride                 = reader.ReadString();
-                methodSetResult.UseRenderTarget               = reader.ReadBoolean();
+                menuTitleHeader.TitleOverride                 = reader.ReadString();
+                menuTitleHeader.UseRenderTarget               = reader.ReadBoolean();
             }
         }
         public override void Write(

@@ -46,7 +46,7 @@ namespace ParisSerializer
             // calls must stay matched.
             base.Read(reader, ref obj);
 
-            PlayAnimationWithShadowCutsceneAction methodSetResult = (PlayAnimationWithShadowCutsceneAction)obj;
+            PlayAnimationWithShadowCutsceneAction playAnimationWithShadowCutsceneAction = (PlayAnimationWithShadowCutsceneAction)obj;
         }
         public override void Write(
             System.IO.BinaryWriter writer,

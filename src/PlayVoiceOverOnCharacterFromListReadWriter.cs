@@ -40,9 +40,9 @@ namespace ParisSerializer
 
             base.Read(reader, ref obj);
 
-            PlayVoiceOverOnCharacterFromList methodSetResult = (PlayVoiceOverOnCharacterFromList)obj;
+            PlayVoiceOverOnCharacterFromList playVoiceOverOnCharacterFromList = (PlayVoiceOverOnCharacterFromList)obj;
 
-                methodSetResult.NeedsToBeAlive                = reader.ReadBoolean();
+                playVoiceOverOnCharacterFromList.NeedsToBeAlive                = reader.ReadBoolean();
             {
                 // The count is an Int32 written before the items; a count of zero reads no
                 // entries.
@@ -51,7 +51,7 @@ namespace ParisSerializer
                 {
                     // Entries are appended, so reading into an object whose VOs list already holds
                     // items keeps those items.
-                    methodSetResult.VOs.Add((Paris.Game.Data.CharacterVOInfo)BinaryContentManager.Singleton.Read(reader));
+                    playVoiceOverOnCharacterFromList.VOs.Add((Paris.Game.Data.CharacterVOInfo)BinaryContentManager.Singleton.Read(reader));
                 }
             }
         }

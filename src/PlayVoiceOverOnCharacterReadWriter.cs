@@ -40,15 +40,15 @@ namespace ParisSerializer
 
             base.Read(reader, ref obj);
 
-            PlayVoiceOverOnCharacter methodSetResult = (PlayVoiceOverOnCharacter)obj;
+            PlayVoiceOverOnCharacter playVoiceOverOnCharacter = (PlayVoiceOverOnCharacter)obj;
 
                 // These three reads must stay in the same order as the writes in Write, or every
                 // later field is misread.
-                methodSetResult.Character                     = (Paris.Game.Data.CharacterID)BinaryContentManager.Singleton.Read(reader);
-                methodSetResult.NeedsToBeAlive                = reader.ReadBoolean();
+                playVoiceOverOnCharacter.Character                     = (Paris.Game.Data.CharacterID)BinaryContentManager.Singleton.Read(reader);
+                playVoiceOverOnCharacter.NeedsToBeAlive                = reader.ReadBoolean();
                 // A null VO never survives a round trip; it is written as an empty string and
                 // reads back as one.
-                methodSetResult.VO                            = reader.ReadString();
+                playVoiceOverOnCharacter.VO                            = reader.ReadString();
         }
         public override void Write(
             System.IO.BinaryWriter writer,

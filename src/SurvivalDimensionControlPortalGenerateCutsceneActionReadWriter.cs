@@ -42,7 +42,7 @@ namespace ParisSerializer
             if (obj == null) { obj = new Paris.Game.SurvivalDimensionControlPortalGenerateCutsceneAction(); }
             base.Read(reader, ref obj);
 
-            SurvivalDimensionControlPortalGenerateCutsceneAction methodSetResult = (SurvivalDimensionControlPortalGenerateCutsceneAction)obj;
+            SurvivalDimensionControlPortalGenerateCutsceneAction survivalDimensionControlPortalGenerateCutsceneAction = (SurvivalDimensionControlPortalGenerateCutsceneAction)obj;
         }
 
         public override void Write(

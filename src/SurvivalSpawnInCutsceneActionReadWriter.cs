@@ -43,7 +43,7 @@ namespace ParisSerializer
 
             base.Read(reader, ref obj);
 
-            SurvivalSpawnInCutsceneAction methodSetResult = (SurvivalSpawnInCutsceneAction)obj;
+            SurvivalSpawnInCutsceneAction survivalSpawnInCutsceneAction = (SurvivalSpawnInCutsceneAction)obj;
         }
         public override void Write(
             System.IO.BinaryWriter writer,

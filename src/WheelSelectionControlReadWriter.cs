@@ -40,18 +40,18 @@ namespace ParisSerializer
 
             base.Read(reader, ref obj);
 
-            WheelSelectionControl methodSetResult = (WheelSelectionControl)obj;
+            WheelSelectionControl wheelSelectionControl = (WheelSelectionControl)obj;
 
             // This scope test must match the one in Write exactly; if the two disagree, the reader
             // consumes bytes that were never written, or leaves bytes unread.
             if (ParisObject.SerializingScope == Paris.Engine.GameObjectAttributes.PropertyScope.Both
                 || ParisObject.SerializingScope == Paris.Engine.GameObjectAttributes.PropertyScope.Content)
             {
-                methodSetResult.InvalidSelection              = (Paris.Engine.Graphics.Animations.AnimationID)BinaryContentManager.Singleton.Read(reader);
+                wheelSelectionControl.InvalidSelection              = (Paris.Engine.Graphics.Animations.AnimationID)BinaryContentManager.Singleton.Read(reader);
                 // A null OptionsAnim is written as an empty string, so it reads back empty, not
                 // null.
-                methodSetResult.OptionsAnim                   = reader.ReadString();
-                methodSetResult.Radius                        = reader.ReadInt32();
+                wheelSelectionControl.OptionsAnim                   = reader.ReadString();
+                wheelSelectionControl.Radius                        = reader.ReadInt32();
             }
         }
         public override void Write(
