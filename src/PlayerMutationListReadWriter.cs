@@ -49,8 +49,8 @@ namespace ParisSerializer
                 // Each item goes through the content manager rather than being read inline, so
                 // each element carries the content manager's own framing and is cast back to
                 // PlayerMutationInfo.
-                Paris.Game.Data.PlayerMutationInfo itemitemsItem = (Paris.Game.Data.PlayerMutationInfo)BinaryContentManager.Singleton.Read(reader);
-                actualObj.Items.Add(itemitemsItem);
+                Paris.Game.Data.PlayerMutationInfo mutation = (Paris.Game.Data.PlayerMutationInfo)BinaryContentManager.Singleton.Read(reader);
+                actualObj.Items.Add(mutation);
             }
         }
 
